@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+
+namespace AsReaderP51N_Demo_Tool
+{
+  static class Program
+  {
+    /// <summary>
+    /// 해당 애플리케이션의 주 진입점입니다.
+    /// </summary>
+    [STAThread]
+    static void Main()
+    {
+      Application.EnableVisualStyles();
+      Application.SetCompatibleTextRenderingDefault(false);
+      // The form class is named for P31N, while the namespace and this tool are named P51N.
+      Application.Run(new BelveTia_Demo_Tool());
+    }
+  }
+}

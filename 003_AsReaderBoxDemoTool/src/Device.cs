@@ -1,0 +1,369 @@
+using System;
+using System.Collections.Generic;
+
+using ArResult = AsReaderP51N.AsReader.InventoryResult;
+
+using System.Data;
+
+namespace AsReaderBox_Demo_Tool
+{
+    /// <summary>
+    /// Static facade over one shared reader instance, so all screens drive the same connection.
+    /// Methods return the library's uint result codes unchanged, and the connect methods treat 0 as
+    /// success.
+    /// </summary>
+    class Device
+    {
+        public delegate void CallBackResultError(string error);
+        public delegate void CallBackResultTagData(ArResult data);
+
+        private static AsReaderP51N.AsReader asreader = new AsReaderP51N.AsReader();
+        /// <summary>
+        /// Set by the UI to receive tag reports. While this is null, reports from the reader are
+        /// dropped rather than queued.
+        /// </summary>
+        public static CallBackResultTagData callBackResultTagData = null;
+        /// <summary>
+        /// Set by the UI to receive reader error text. While this is null, errors are dropped.
+        /// </summary>
+        public static CallBackResultError callBackResultError = null;
+
+        /// <summary>
+        /// The strings in these tables are what the option lists show. Each enum appears once,
+        /// because dictionary keys must be unique.
+        /// </summary>
+        private static Dictionary<AsReaderP51N.Types.TargetType, String> dicTarget = 
+            new Dictionary<AsReaderP51N.Types.TargetType, string>()
+        {
+            {AsReaderP51N.Types.TargetType.SESSION_S0, "SESSION_S0"},
+            {AsReaderP51N.Types.TargetType.SESSION_S1, "SESSION_S1"},
+            {AsReaderP51N.Types.TargetType.SESSION_S2, "SESSION_S2"},
+            {AsReaderP51N.Types.TargetType.SESSION_S3, "SESSION_S3"},
+            {AsReaderP51N.Types.TargetType.SL_FLAG, "SL_FLAG"}
+        };
+        private static Dictionary<AsReaderP51N.Types.ActionType, String> dicAction =
+            new Dictionary<AsReaderP51N.Types.ActionType, string>()
+        {
+            {AsReaderP51N.Types.ActionType.ASLINVA_DSLINVB, "ASLINVA_DSLINVB"},
+            {AsReaderP51N.Types.ActionType.ASLINVA_NOTHING, "ASLINVA_NOTHING"},
+            {AsReaderP51N.Types.ActionType.DSLINVB_ASLINVA, "DSLINVB_ASLINVA"},
+            {AsReaderP51N.Types.ActionType.DSLINVB_NOTHING, "DSLINVB_NOTHING"},
+            {AsReaderP51N.Types.ActionType.NOTHING_ASLINVA, "NOTHING_ASLINVA"},
+            {AsReaderP51N.Types.ActionType.NOTHING_DSLINVB, "NOTHING_DSLINVB"},
+            {AsReaderP51N.Types.ActionType.NOTHING_NSLINVS, "NOTHING_NSLINVS"},
+            {AsReaderP51N.Types.ActionType.NSLINVS_NOTHING, "NSLINVS_NOTHING"},
+        };
+        private static Dictionary<AsReaderP51N.Types.RfMode, String> dicRfMode =
+            new Dictionary<AsReaderP51N.Types.RfMode, string>()
+        {
+            {AsReaderP51N.Types.RfMode.MODE_0, "0"},
+            {AsReaderP51N.Types.RfMode.MODE_1, "1"},
+            {AsReaderP51N.Types.RfMode.MODE_2, "2"},
+            {AsReaderP51N.Types.RfMode.MODE_3, "3"},
+            {AsReaderP51N.Types.RfMode.MODE_4, "4"}
+        };
+        private static Dictionary<AsReaderP51N.Types.SearchMode, String> dicSearchMode =
+            new Dictionary<AsReaderP51N.Types.SearchMode, string>()
+        {
+            {AsReaderP51N.Types.SearchMode.AUTO_SEARCH, "AUTO_SEARCH"},
+            {AsReaderP51N.Types.SearchMode.DUAL_TARGET, "DUAL_TARGET"},
+            {AsReaderP51N.Types.SearchMode.SINGLE_TARGET_A_TO_B, "SINGLE_TARGET_A_TO_B"},
+            {AsReaderP51N.Types.SearchMode.SINGLE_TARGET_B_TO_A, "SINGLE_TARGET_B_TO_A"},
+        };
+        private static Dictionary<AsReaderP51N.Types.SessionType, String> dicSession =
+            new Dictionary<AsReaderP51N.Types.SessionType, string>()
+        {
+            { AsReaderP51N.Types.SessionType.S0, "0" },
+            { AsReaderP51N.Types.SessionType.S1, "1" },
+            { AsReaderP51N.Types.SessionType.S2, "2" },
+            { AsReaderP51N.Types.SessionType.S3, "3" },
+        };
+
+        public static void GetDeviceInformation(ref AsReaderP51N.AsReader.DeviceInformation info)
+        {
+            asreader.GetDeviceInformation(ref info);
+        }
+
+        /// <summary>
+        /// Callbacks are registered only when the connect result is 0, so a failed connect leaves
+        /// any earlier registration as it was.
+        /// </summary>
+        public static uint ConnectWithVcp(string comPort)
+        {
+            uint rst = asreader.ConnectWithVCP(comPort);
+            if (rst == 0) SetDelegate();
+            return rst;
+        }
+
+        /// <summary>
+        /// Same success rule as the serial connect. The address and port are passed on as strings
+        /// without checks here.
+        /// </summary>
+        public static uint ConnectWithTcp(string tcpIpAdress, string tcpPort)
+        {
+            uint rst = asreader.ConnectWithTCP(tcpIpAdress, tcpPort);
+            if (rst == 0) SetDelegate();
+            return rst;
+        }
+     
+        public static uint Disconnect()
+        {
+            return asreader.Disconnect();
+        }
+
+        public static uint StartInventory(bool epc, bool tid, bool pc, bool rssi, bool phase, bool channel, bool ant)
+        {
+            return asreader.StartInventory(epc, tid, pc, rssi, phase, channel, ant);
+        }
+
+        public static uint SetAntennaPorts(bool ant1, bool ant2, bool ant3, bool ant4)
+        {
+            return asreader.SetAntennaPorts(ant1, ant2, ant3, ant4);
+        }
+
+        public static uint WriteMemory(AsReaderP51N.Types.MemBankType membank, uint offset, uint password, byte[] epc, byte[] ren)
+        {
+            return asreader.WriteMemory(membank, offset, password, epc, ren);
+        }
+
+
+        public static uint ReadMemory(AsReaderP51N.Types.MemBankType membank, uint offset, uint length, uint password, byte[] epc)
+        {
+            return asreader.ReadMemory(membank, offset, length, password, epc);
+        }
+
+        public static uint SetSelectMask(
+            AsReaderP51N.Types.MemBankType membank,
+            AsReaderP51N.Types.TargetType target,
+            AsReaderP51N.Types.ActionType action,
+            uint selOffset, byte[] epc)
+        {
+            return asreader.SetSelectMask(membank, target, action, selOffset, epc);
+        }
+
+        public static uint LockMemory(AsReaderP51N.AsReader.TagMask tagMask, AsReaderP51N.AsReader.TagAction tagAction, uint accessPwd, byte[] epc)
+        {
+            return asreader.LockMemory(tagMask, tagAction, accessPwd, epc);
+        }
+
+        public static uint Kill(uint killPwd, byte[] epc)
+        {
+            return asreader.Kill(killPwd, epc);
+        }
+
+        public static uint GetTxPower(ref uint power)
+        {
+            return asreader.GetTxPower(ref power);
+        }
+
+        public static uint GetAntennaPorts(ref bool ant1, ref bool ant2, ref bool ant3, ref bool ant4)
+        {
+            return asreader.GetAntennaPorts(ref ant1, ref ant2, ref ant3, ref ant4);
+        }
+
+        public static uint SetRfMode(AsReaderP51N.Types.RfMode rfMode)
+        {
+            return asreader.SetRfMode(rfMode);
+        }
+
+        public static uint GetRfMode(ref AsReaderP51N.Types.RfMode rfMode)
+
+        {
+            return asreader.GetRfMode(ref rfMode);
+        }
+
+        public static uint SetSession(AsReaderP51N.Types.SessionType session)
+        {
+            return asreader.SetSession(session);
+        }
+
+        public static uint GetSession(ref AsReaderP51N.Types.SessionType sessionType)
+        {
+            return asreader.GetSession(ref sessionType);
+        }
+
+        public static uint SetSearchMode(AsReaderP51N.Types.SearchMode searchMode)
+        {
+            return asreader.SetSearchMode(searchMode);
+        }
+
+        public static uint GetSearchMode(ref AsReaderP51N.Types.SearchMode searchMode)
+        {
+            return asreader.GetSearchMode(ref searchMode);
+        }
+
+        public static uint GetFirmwareVersion(ref string firmwareVer)
+        {
+            return asreader.GetFirmwareVersion(ref firmwareVer);
+        }
+
+        public static uint StopInventory()
+        {
+            return asreader.StopInventory();
+        }
+
+        public static uint SetTxPower(uint power)
+        {
+            return asreader.SetTxPower(power);
+        }
+
+        public static uint SetRegion(AsReaderP51N.Types.RegionType region)
+        {
+            return asreader.SetRegion(region);
+        }
+
+        public static uint SetCWOn()
+        {
+            return asreader.SetCWOn();
+        }
+
+        public static uint SetCWOff()
+        {
+            return asreader.SetCWOff();
+        }
+
+        /// <summary>
+        /// Builds fresh library delegates around the static forwarders on every successful connect.
+        /// The UI can therefore swap its handlers at any time without registering again with the
+        /// reader.
+        /// </summary>
+        private static void SetDelegate()
+        {
+            AsReaderP51N.AsReader.CallBackReadTagData callBackReadTagData = new AsReaderP51N.AsReader.CallBackReadTagData(CallBackReadTagData);
+            AsReaderP51N.AsReader.CallBackErrorString callBackErrorString = new AsReaderP51N.AsReader.CallBackErrorString(CallBackErrorString);
+
+            asreader.SetDelegate(callBackReadTagData, callBackErrorString);
+        }
+
+        /// <summary>
+        /// Forwards to the UI handler if one is set. Reading the field once into a local before the
+        /// null check would keep a handler cleared between the check and the call from causing a
+        /// null call.
+        /// </summary>
+        public static void CallBackReadTagData(ArResult tagcallbackdata)
+        {
+            if (callBackResultTagData != null)
+            {
+                callBackResultTagData(tagcallbackdata);
+            }
+        }
+
+        /// <summary>
+        /// Same forwarding rule as tag data, but for error text.
+        /// </summary>
+        public static void CallBackErrorString(String error)
+        {
+            if (callBackResultError != null)
+            {
+                callBackResultError(error);
+            }
+        }
+
+        /// <summary>
+        /// Columns added without a type are string columns, so the enum key in column 0 is stored
+        /// as text, and readers must parse it back to the enum. The column named "value" holds the
+        /// key, and the one named "key" holds the display string.
+        /// </summary>
+        public static DataTable getTargetList()
+        {
+            DataTable dt = new DataTable();
+
+            dt.Columns.Add("value");
+            dt.Columns.Add("key");
+
+            foreach (KeyValuePair<AsReaderP51N.Types.TargetType, string> pair in dicTarget)
+            {
+                DataRow dr = dt.NewRow();
+                dr[0] = pair.Key;
+                dr[1] = pair.Value;
+
+                dt.Rows.Add(dr);
+            }
+            return dt;
+        }
+
+        public static DataTable getActionList()
+        {
+            DataTable dt = new DataTable();
+
+            dt.Columns.Add("value");
+            dt.Columns.Add("key");
+
+            foreach (KeyValuePair<AsReaderP51N.Types.ActionType, string> pair in dicAction)
+            {
+                DataRow dr = dt.NewRow();
+                dr[0] = pair.Key;
+                dr[1] = pair.Value;
+
+                dt.Rows.Add(dr);
+            }
+            return dt;
+        }
+
+        /// <summary>
+        /// Here the display strings are bare digits, so "key" holds "0" to "4" while "value" holds
+        /// the enum as text.
+        /// </summary>
+        public static DataTable getRfModeList()
+        {
+            DataTable dt = new DataTable();
+
+            dt.Columns.Add("value");
+            dt.Columns.Add("key");
+
+            foreach (KeyValuePair<AsReaderP51N.Types.RfMode, string> pair in dicRfMode)
+            {
+                DataRow dr = dt.NewRow();
+                dr[0] = pair.Key;
+                dr[1] = pair.Value;
+
+                dt.Rows.Add(dr);
+            }
+            return dt;
+        }
+
+        /// <summary>
+        /// Uses the SessionType table, not the TargetType one, so these rows are the plain S0 to S3
+        /// session values.
+        /// </summary>
+        public static DataTable getSessionList()
+        {
+            DataTable dt = new DataTable();
+
+            dt.Columns.Add("value");
+            dt.Columns.Add("key");
+
+            foreach (KeyValuePair<AsReaderP51N.Types.SessionType, string> pair in dicSession)
+            {
+                DataRow dr = dt.NewRow();
+                dr[0] = pair.Key;
+                dr[1] = pair.Value;
+
+                dt.Rows.Add(dr);
+            }
+            return dt;
+        }
+
+        /// <summary>
+        /// Unlike the other lists, column 0 ("value") gets the display string and column 1 ("key")
+        /// gets the enum as text. Bindings must use the column names that match this order.
+        /// </summary>
+        public static DataTable getSearchModeList()
+        {
+            DataTable dt = new DataTable();
+
+            dt.Columns.Add("value");
+            dt.Columns.Add("key");
+
+            foreach (KeyValuePair<AsReaderP51N.Types.SearchMode, string> pair in dicSearchMode)
+            {
+                DataRow dr = dt.NewRow();
+                dr[0] = pair.Value;
+                dr[1] = pair.Key;
+
+                dt.Rows.Add(dr);
+            }
+            return dt;
+        }
+    }
+}
