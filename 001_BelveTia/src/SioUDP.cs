@@ -63,7 +63,10 @@ namespace BelveTia
         {
             try
             {
-                IPEndPoint rp = new IPEndPoint(IPAddress.Broadcast, m_port);
+                // BELVETIA_SEARCH_ADDRESS, when set, names the address to send to instead of the
+                // broadcast, for example a reader stand-in on this machine.
+                string address = Environment.GetEnvironmentVariable("BELVETIA_SEARCH_ADDRESS");
+                IPEndPoint rp = new IPEndPoint(string.IsNullOrEmpty(address) ? IPAddress.Broadcast : IPAddress.Parse(address), m_port);
                 udpClient.Client.SendTimeout = TIMEOUT;
                 udpClient.Send(ba, ba.Length, rp);
             }

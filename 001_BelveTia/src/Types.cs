@@ -366,6 +366,30 @@ namespace BelveTia
             REGION_JAPAN = 0x41,
             REGION_CHINA2 = 0x52,
             REGION_BRAZIL = 0x61,
+            REGION_KOREA = 0x11,
+        }
+
+        /// <summary>
+        /// MODE_0..MODE_4 map to 0..4, so a list index can be cast straight to the mode.
+        /// </summary>
+        public enum RfMode
+        {
+            MODE_0 = 0,
+            MODE_1,
+            MODE_2,
+            MODE_3,
+            MODE_4,
+        }
+
+        /// <summary>
+        /// Values 0..3 come from order, so a list index can be cast straight to the mode.
+        /// </summary>
+        public enum SearchMode
+        {
+            AUTO_SEARCH = 0,
+            DUAL_TARGET,
+            SINGLE_TARGET_A_TO_B,
+            SINGLE_TARGET_B_TO_A,
         }
         
         /// <summary>

@@ -6,7 +6,7 @@ using System.Net.Sockets;
 
 namespace BelveTia
 {
-    public class VelviVel
+    public class AsReader
     {
         PR200Handler pr200 = new PR200Handler();
         Tools astool = new Tools();
@@ -1423,6 +1423,8 @@ namespace BelveTia
             {
                 return 1;
             }
+            System.Threading.Thread.Sleep(50);
+            modulationMode = (Types.ModulationMode)PR200Handler.getmodulation;
             return 0;
         }
 
@@ -1596,6 +1598,117 @@ namespace BelveTia
             // Returns whatever version string the handler holds right after the request is sent.
             // There is no wait for the reply.
             return PR200RcpProtocolHandler.Instance.m_bRcpReceivedVersion;
+        }
+
+        /// <summary>
+        /// CW On: the RF carrier on
+        /// </summary>
+        /// <returns>error code for this function</returns>
+        public uint SetCWOn()
+        {
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x17, new byte[] { 0x01 })) == false)
+            {
+                return 1;
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// CW Off: the RF carrier off
+        /// </summary>
+        /// <returns>error code for this function</returns>
+        public uint SetCWOff()
+        {
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x17, new byte[] { 0x00 })) == false)
+            {
+                return 1;
+            }
+            return 0;
+        }
+
+        // The reader takes the antennas with each inventory start and has no command that reads
+        // them back, so the ports are kept here. Antenna 1 is used until SetAntennaPorts is called.
+        Boolean[] antennaPorts = new Boolean[] { true, false, false, false };
+
+        /// <summary>
+        /// Set Antenna Ports; they take effect with the next StartInventory
+        /// </summary>
+        /// <param name="ant1 ~ ant4">chose antenna as true or faulse</param>
+        /// <returns>error code for this function</returns>
+        public uint SetAntennaPorts(Boolean ant1, Boolean ant2, Boolean ant3, Boolean ant4)
+        {
+            antennaPorts = new Boolean[] { ant1, ant2, ant3, ant4 };
+            return 0;
+        }
+
+        /// <summary>
+        /// Get Antenna Ports
+        /// </summary>
+        /// <param name="ant1 ~ ant4">the ports SetAntennaPorts gave</param>
+        /// <returns>error code for this function</returns>
+        public uint GetAntennaPorts(ref Boolean ant1, ref Boolean ant2, ref Boolean ant3, ref Boolean ant4)
+        {
+            ant1 = antennaPorts[0];
+            ant2 = antennaPorts[1];
+            ant3 = antennaPorts[2];
+            ant4 = antennaPorts[3];
+            return 0;
+        }
+
+        /// <summary>
+        /// Start Inventory on the ports SetAntennaPorts gave, with RSSI and no tag, time or round
+        /// limit. The other flags say what the caller shows; the reports carry what the reader sends.
+        /// </summary>
+        /// <returns>error code for this function</returns>
+        public uint StartInventory(Boolean epc, Boolean tid, Boolean pc, Boolean rssi, Boolean phase, Boolean channel, Boolean ant)
+        {
+            return pr200.AutoMulRead(rssi, 0, 0, 0, antennaPorts[0], antennaPorts[1], antennaPorts[2], antennaPorts[3], false, false, false, false);
+        }
+
+        // The reader's command set has no RF mode or search mode command, and an unknown command
+        // code must not be sent, so both are kept here and the Gets answer from them, as
+        // GetSdkVersion answers from the library.
+        Types.RfMode rfMode = Types.RfMode.MODE_0;
+        Types.SearchMode searchMode = Types.SearchMode.AUTO_SEARCH;
+
+        /// <summary>
+        /// Set RF Mode
+        /// </summary>
+        /// <returns>error code for this function</returns>
+        public uint SetRfMode(Types.RfMode mode)
+        {
+            rfMode = mode;
+            return 0;
+        }
+
+        /// <summary>
+        /// Get RF Mode
+        /// </summary>
+        /// <returns>error code for this function</returns>
+        public uint GetRfMode(ref Types.RfMode mode)
+        {
+            mode = rfMode;
+            return 0;
+        }
+
+        /// <summary>
+        /// Set Search Mode
+        /// </summary>
+        /// <returns>error code for this function</returns>
+        public uint SetSearchMode(Types.SearchMode mode)
+        {
+            searchMode = mode;
+            return 0;
+        }
+
+        /// <summary>
+        /// Get Search Mode
+        /// </summary>
+        /// <returns>error code for this function</returns>
+        public uint GetSearchMode(ref Types.SearchMode mode)
+        {
+            mode = searchMode;
+            return 0;
         }
 
         public struct TagData
