@@ -147,7 +147,7 @@ namespace AsReaderBox_Demo_Tool
             this.label7 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
             this.StartInventory = new System.Windows.Forms.Button();
-            this.DatalistView = new DoubleBufferListView();
+            this.DatalistView = new AsReaderP51N_Demo_Tool.DoubleBufferListView();
             this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader3 = new System.Windows.Forms.ColumnHeader();
@@ -1611,7 +1611,7 @@ namespace AsReaderBox_Demo_Tool
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.Button btnCWoff;
         private System.Windows.Forms.Button btnCWon;
-        private DoubleBufferListView DatalistView;
+        private AsReaderP51N_Demo_Tool.DoubleBufferListView DatalistView;
         private System.Windows.Forms.TabPage tabPage3;
         private System.Windows.Forms.GroupBox LockTag;
         private System.Windows.Forms.Button butKill;

@@ -5,8 +5,8 @@ using System.Windows.Forms;
 using System.Text;
 using System.IO.Ports;
 using System.Threading;
-using AsReaderP51N;
-using AsReaderP51N.Types;
+using BelveTia;
+using static BelveTia.Types;
 
 namespace AsReaderBox_Demo_Tool
 {
@@ -278,7 +278,7 @@ namespace AsReaderBox_Demo_Tool
             // The memory bank comes from the radio group, and the chain falls back to RESERVED if
             // none is checked. The start address is read as decimal and the password as hex: "10"
             // means address 10 but password 0x10.
-            uiResult = Device.WriteMemory(SELSERVED.Checked ? MemBankType.RESERVED : SELEPC.Checked ? MemBankType.EPC : SELTID.Checked ? MemBankType.TID : SELUSER.Checked ? MemBankType.USER : MemBankType.RESERVED, Convert.ToUInt32(text_off.Text), Convert.ToUInt32(ReadPassward.Text, 16), strEPC, strSelTag);
+            uiResult = Device.WriteMemory(SELSERVED.Checked ? MemBankType.MEM_RESERVED : SELEPC.Checked ? MemBankType.MEM_EPC : SELTID.Checked ? MemBankType.MEM_TID : SELUSER.Checked ? MemBankType.MEM_USER : MemBankType.MEM_RESERVED, Convert.ToUInt32(text_off.Text), Convert.ToUInt32(ReadPassward.Text, 16), strEPC, strSelTag);
 
             string strMessage = DateTime.Now.ToString(@"yyyy/MM/dd HH:mm:ss") + (uiResult == 0 ? " Write success." : " Write fail." + "(" + uiResult + ")");
             Devmes.AppendText(strMessage + Environment.NewLine);
@@ -337,7 +337,7 @@ namespace AsReaderBox_Demo_Tool
 
             // Uses the same bank choice as the write. Start address and length are read as
             // decimal, the password as hex.
-            uiResult = Device.ReadMemory(SELSERVED.Checked ? MemBankType.RESERVED : SELEPC.Checked ? MemBankType.EPC : SELTID.Checked ? MemBankType.TID : SELUSER.Checked ? MemBankType.USER : MemBankType.RESERVED, Convert.ToUInt32(text_off.Text), Convert.ToUInt32(ReadLenth.Text), Convert.ToUInt32(ReadPassward.Text, 16), strEPC);
+            uiResult = Device.ReadMemory(SELSERVED.Checked ? MemBankType.MEM_RESERVED : SELEPC.Checked ? MemBankType.MEM_EPC : SELTID.Checked ? MemBankType.MEM_TID : SELUSER.Checked ? MemBankType.MEM_USER : MemBankType.MEM_RESERVED, Convert.ToUInt32(text_off.Text), Convert.ToUInt32(ReadLenth.Text), Convert.ToUInt32(ReadPassward.Text, 16), strEPC);
 
             string strMessage = DateTime.Now.ToString(@"yyyy/MM/dd HH:mm:ss")
                 + (uiResult == 0 ? " Read success." : " Read fail." + "(" + uiResult + ")") + Environment.NewLine;
@@ -369,7 +369,7 @@ namespace AsReaderBox_Demo_Tool
             // does not change the result. The combo indexes are cast straight to enums, so the
             // lists from Device must be in enum order. The offset is read as hex: "20" gives 0x20,
             // which is 32.
-            uiResult = Device.SetSelectMask(SELSERVED.Checked ? MemBankType.RESERVED : SELTID.Checked ? MemBankType.TID : SELEPC.Checked ? MemBankType.EPC : SELUSER.Checked ? MemBankType.USER : MemBankType.RESERVED, (TargetType)cmbTarget.SelectedIndex, (ActionType)cmbAction.SelectedIndex, Convert.ToUInt32(SelOffset.Text, 16), strEPC);
+            uiResult = Device.SetSelectMask(SELSERVED.Checked ? MemBankType.MEM_RESERVED : SELTID.Checked ? MemBankType.MEM_TID : SELEPC.Checked ? MemBankType.MEM_EPC : SELUSER.Checked ? MemBankType.MEM_USER : MemBankType.MEM_RESERVED, (TargetType)cmbTarget.SelectedIndex, (ActionType)cmbAction.SelectedIndex, Convert.ToUInt32(SelOffset.Text, 16), strEPC);
 
             string strMessage = DateTime.Now.ToString(@"yyyy/MM/dd HH:mm:ss") + (uiResult == 0 ? " Select mask success." : " Select mask fail." + "(" + uiResult + ")");
             Devmes.AppendText(strMessage + Environment.NewLine);
@@ -587,7 +587,7 @@ namespace AsReaderBox_Demo_Tool
         /// <param name="e"></param>
         private void GetSession_Click(object sender, EventArgs e)
         {
-            SessionType session = SessionType.S0;
+            SessionType session = SessionType.SESSION_S0;
             UInt32 nRst = 0;
 
             nRst = Device.GetSession(ref session);
@@ -657,27 +657,27 @@ namespace AsReaderBox_Demo_Tool
             UInt32 nRst = 0;
             string strMessage = "";
 
-            RegionType region = RegionType.REGION_NA;
+            RegionType region = RegionType.REGION_US;
 
             if (rbUsband.Checked)
             {
-                region = RegionType.REGION_NA;
+                region = RegionType.REGION_US;
             }
             if (rbEuBand.Checked)
             {
-                region = RegionType.REGION_EU4;
+                region = RegionType.REGION_EUROPE;
             }
             if (rbJpband.Checked)
             {
-                region = RegionType.REGION_OPEN;
+                region = RegionType.REGION_JAPAN;
             }
             if (rbKoreanband.Checked)
             {
-                region = RegionType.REGION_KR;
+                region = RegionType.REGION_KOREA;
             }
             if (rbChinaband.Checked)
             {
-                region = RegionType.REGION_CN2;
+                region = RegionType.REGION_CHINA2;
             }
 
             nRst = Device.SetRegion(region);

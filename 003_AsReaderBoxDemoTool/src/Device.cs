@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using ArResult = AsReaderP51N.AsReader.InventoryResult;
+using ArResult = BelveTia.AsReader.InventoryResult;
 
 using System.Data;
 
@@ -17,7 +17,7 @@ namespace AsReaderBox_Demo_Tool
         public delegate void CallBackResultError(string error);
         public delegate void CallBackResultTagData(ArResult data);
 
-        private static AsReaderP51N.AsReader asreader = new AsReaderP51N.AsReader();
+        private static BelveTia.AsReader asreader = new BelveTia.AsReader();
         /// <summary>
         /// Set by the UI to receive tag reports. While this is null, reports from the reader are
         /// dropped rather than queued.
@@ -32,54 +32,54 @@ namespace AsReaderBox_Demo_Tool
         /// The strings in these tables are what the option lists show. Each enum appears once,
         /// because dictionary keys must be unique.
         /// </summary>
-        private static Dictionary<AsReaderP51N.Types.TargetType, String> dicTarget = 
-            new Dictionary<AsReaderP51N.Types.TargetType, string>()
+        private static Dictionary<BelveTia.Types.TargetType, String> dicTarget = 
+            new Dictionary<BelveTia.Types.TargetType, string>()
         {
-            {AsReaderP51N.Types.TargetType.SESSION_S0, "SESSION_S0"},
-            {AsReaderP51N.Types.TargetType.SESSION_S1, "SESSION_S1"},
-            {AsReaderP51N.Types.TargetType.SESSION_S2, "SESSION_S2"},
-            {AsReaderP51N.Types.TargetType.SESSION_S3, "SESSION_S3"},
-            {AsReaderP51N.Types.TargetType.SL_FLAG, "SL_FLAG"}
+            {BelveTia.Types.TargetType.SESSION_S0, "SESSION_S0"},
+            {BelveTia.Types.TargetType.SESSION_S1, "SESSION_S1"},
+            {BelveTia.Types.TargetType.SESSION_S2, "SESSION_S2"},
+            {BelveTia.Types.TargetType.SESSION_S3, "SESSION_S3"},
+            {BelveTia.Types.TargetType.SL_FLAG, "SL_FLAG"}
         };
-        private static Dictionary<AsReaderP51N.Types.ActionType, String> dicAction =
-            new Dictionary<AsReaderP51N.Types.ActionType, string>()
+        private static Dictionary<BelveTia.Types.ActionType, String> dicAction =
+            new Dictionary<BelveTia.Types.ActionType, string>()
         {
-            {AsReaderP51N.Types.ActionType.ASLINVA_DSLINVB, "ASLINVA_DSLINVB"},
-            {AsReaderP51N.Types.ActionType.ASLINVA_NOTHING, "ASLINVA_NOTHING"},
-            {AsReaderP51N.Types.ActionType.DSLINVB_ASLINVA, "DSLINVB_ASLINVA"},
-            {AsReaderP51N.Types.ActionType.DSLINVB_NOTHING, "DSLINVB_NOTHING"},
-            {AsReaderP51N.Types.ActionType.NOTHING_ASLINVA, "NOTHING_ASLINVA"},
-            {AsReaderP51N.Types.ActionType.NOTHING_DSLINVB, "NOTHING_DSLINVB"},
-            {AsReaderP51N.Types.ActionType.NOTHING_NSLINVS, "NOTHING_NSLINVS"},
-            {AsReaderP51N.Types.ActionType.NSLINVS_NOTHING, "NSLINVS_NOTHING"},
+            {BelveTia.Types.ActionType.ACTION_ASLINVA_DSLINVB, "ASLINVA_DSLINVB"},
+            {BelveTia.Types.ActionType.ACTION_ASLINVA_NOTHING, "ASLINVA_NOTHING"},
+            {BelveTia.Types.ActionType.ACTION_DSLINVB_ASLINVA, "DSLINVB_ASLINVA"},
+            {BelveTia.Types.ActionType.ACTION_DSLINVB_NOTHING, "DSLINVB_NOTHING"},
+            {BelveTia.Types.ActionType.ACTION_NOTHING_ASLINVA, "NOTHING_ASLINVA"},
+            {BelveTia.Types.ActionType.ACTION_NOTHING_DSLINVB, "NOTHING_DSLINVB"},
+            {BelveTia.Types.ActionType.ACTION_NOTHING_NSLINVS, "NOTHING_NSLINVS"},
+            {BelveTia.Types.ActionType.ACTION_NSLINVS_NOTHING, "NSLINVS_NOTHING"},
         };
-        private static Dictionary<AsReaderP51N.Types.RfMode, String> dicRfMode =
-            new Dictionary<AsReaderP51N.Types.RfMode, string>()
+        private static Dictionary<BelveTia.Types.RfMode, String> dicRfMode =
+            new Dictionary<BelveTia.Types.RfMode, string>()
         {
-            {AsReaderP51N.Types.RfMode.MODE_0, "0"},
-            {AsReaderP51N.Types.RfMode.MODE_1, "1"},
-            {AsReaderP51N.Types.RfMode.MODE_2, "2"},
-            {AsReaderP51N.Types.RfMode.MODE_3, "3"},
-            {AsReaderP51N.Types.RfMode.MODE_4, "4"}
+            {BelveTia.Types.RfMode.MODE_0, "0"},
+            {BelveTia.Types.RfMode.MODE_1, "1"},
+            {BelveTia.Types.RfMode.MODE_2, "2"},
+            {BelveTia.Types.RfMode.MODE_3, "3"},
+            {BelveTia.Types.RfMode.MODE_4, "4"}
         };
-        private static Dictionary<AsReaderP51N.Types.SearchMode, String> dicSearchMode =
-            new Dictionary<AsReaderP51N.Types.SearchMode, string>()
+        private static Dictionary<BelveTia.Types.SearchMode, String> dicSearchMode =
+            new Dictionary<BelveTia.Types.SearchMode, string>()
         {
-            {AsReaderP51N.Types.SearchMode.AUTO_SEARCH, "AUTO_SEARCH"},
-            {AsReaderP51N.Types.SearchMode.DUAL_TARGET, "DUAL_TARGET"},
-            {AsReaderP51N.Types.SearchMode.SINGLE_TARGET_A_TO_B, "SINGLE_TARGET_A_TO_B"},
-            {AsReaderP51N.Types.SearchMode.SINGLE_TARGET_B_TO_A, "SINGLE_TARGET_B_TO_A"},
+            {BelveTia.Types.SearchMode.AUTO_SEARCH, "AUTO_SEARCH"},
+            {BelveTia.Types.SearchMode.DUAL_TARGET, "DUAL_TARGET"},
+            {BelveTia.Types.SearchMode.SINGLE_TARGET_A_TO_B, "SINGLE_TARGET_A_TO_B"},
+            {BelveTia.Types.SearchMode.SINGLE_TARGET_B_TO_A, "SINGLE_TARGET_B_TO_A"},
         };
-        private static Dictionary<AsReaderP51N.Types.SessionType, String> dicSession =
-            new Dictionary<AsReaderP51N.Types.SessionType, string>()
+        private static Dictionary<BelveTia.Types.SessionType, String> dicSession =
+            new Dictionary<BelveTia.Types.SessionType, string>()
         {
-            { AsReaderP51N.Types.SessionType.S0, "0" },
-            { AsReaderP51N.Types.SessionType.S1, "1" },
-            { AsReaderP51N.Types.SessionType.S2, "2" },
-            { AsReaderP51N.Types.SessionType.S3, "3" },
+            { BelveTia.Types.SessionType.SESSION_S0, "0" },
+            { BelveTia.Types.SessionType.SESSION_S1, "1" },
+            { BelveTia.Types.SessionType.SESSION_S2, "2" },
+            { BelveTia.Types.SessionType.SESSION_S3, "3" },
         };
 
-        public static void GetDeviceInformation(ref AsReaderP51N.AsReader.DeviceInformation info)
+        public static void GetDeviceInformation(ref BelveTia.AsReader.DeviceInformation info)
         {
             asreader.GetDeviceInformation(ref info);
         }
@@ -108,7 +108,7 @@ namespace AsReaderBox_Demo_Tool
      
         public static uint Disconnect()
         {
-            return asreader.Disconnect();
+            return asreader.DisConnect();
         }
 
         public static uint StartInventory(bool epc, bool tid, bool pc, bool rssi, bool phase, bool channel, bool ant)
@@ -121,27 +121,27 @@ namespace AsReaderBox_Demo_Tool
             return asreader.SetAntennaPorts(ant1, ant2, ant3, ant4);
         }
 
-        public static uint WriteMemory(AsReaderP51N.Types.MemBankType membank, uint offset, uint password, byte[] epc, byte[] ren)
+        public static uint WriteMemory(BelveTia.Types.MemBankType membank, uint offset, uint password, byte[] epc, byte[] ren)
         {
             return asreader.WriteMemory(membank, offset, password, epc, ren);
         }
 
 
-        public static uint ReadMemory(AsReaderP51N.Types.MemBankType membank, uint offset, uint length, uint password, byte[] epc)
+        public static uint ReadMemory(BelveTia.Types.MemBankType membank, uint offset, uint length, uint password, byte[] epc)
         {
             return asreader.ReadMemory(membank, offset, length, password, epc);
         }
 
         public static uint SetSelectMask(
-            AsReaderP51N.Types.MemBankType membank,
-            AsReaderP51N.Types.TargetType target,
-            AsReaderP51N.Types.ActionType action,
+            BelveTia.Types.MemBankType membank,
+            BelveTia.Types.TargetType target,
+            BelveTia.Types.ActionType action,
             uint selOffset, byte[] epc)
         {
             return asreader.SetSelectMask(membank, target, action, selOffset, epc);
         }
 
-        public static uint LockMemory(AsReaderP51N.AsReader.TagMask tagMask, AsReaderP51N.AsReader.TagAction tagAction, uint accessPwd, byte[] epc)
+        public static uint LockMemory(BelveTia.AsReader.TagMask tagMask, BelveTia.AsReader.TagAction tagAction, uint accessPwd, byte[] epc)
         {
             return asreader.LockMemory(tagMask, tagAction, accessPwd, epc);
         }
@@ -161,40 +161,41 @@ namespace AsReaderBox_Demo_Tool
             return asreader.GetAntennaPorts(ref ant1, ref ant2, ref ant3, ref ant4);
         }
 
-        public static uint SetRfMode(AsReaderP51N.Types.RfMode rfMode)
+        public static uint SetRfMode(BelveTia.Types.RfMode rfMode)
         {
             return asreader.SetRfMode(rfMode);
         }
 
-        public static uint GetRfMode(ref AsReaderP51N.Types.RfMode rfMode)
+        public static uint GetRfMode(ref BelveTia.Types.RfMode rfMode)
 
         {
             return asreader.GetRfMode(ref rfMode);
         }
 
-        public static uint SetSession(AsReaderP51N.Types.SessionType session)
+        public static uint SetSession(BelveTia.Types.SessionType session)
         {
             return asreader.SetSession(session);
         }
 
-        public static uint GetSession(ref AsReaderP51N.Types.SessionType sessionType)
+        public static uint GetSession(ref BelveTia.Types.SessionType sessionType)
         {
             return asreader.GetSession(ref sessionType);
         }
 
-        public static uint SetSearchMode(AsReaderP51N.Types.SearchMode searchMode)
+        public static uint SetSearchMode(BelveTia.Types.SearchMode searchMode)
         {
             return asreader.SetSearchMode(searchMode);
         }
 
-        public static uint GetSearchMode(ref AsReaderP51N.Types.SearchMode searchMode)
+        public static uint GetSearchMode(ref BelveTia.Types.SearchMode searchMode)
         {
             return asreader.GetSearchMode(ref searchMode);
         }
 
         public static uint GetFirmwareVersion(ref string firmwareVer)
         {
-            return asreader.GetFirmwareVersion(ref firmwareVer);
+            firmwareVer = asreader.GetFWVersion();
+            return string.IsNullOrEmpty(firmwareVer) ? 1u : 0u;
         }
 
         public static uint StopInventory()
@@ -207,7 +208,7 @@ namespace AsReaderBox_Demo_Tool
             return asreader.SetTxPower(power);
         }
 
-        public static uint SetRegion(AsReaderP51N.Types.RegionType region)
+        public static uint SetRegion(BelveTia.Types.RegionType region)
         {
             return asreader.SetRegion(region);
         }
@@ -229,10 +230,13 @@ namespace AsReaderBox_Demo_Tool
         /// </summary>
         private static void SetDelegate()
         {
-            AsReaderP51N.AsReader.CallBackReadTagData callBackReadTagData = new AsReaderP51N.AsReader.CallBackReadTagData(CallBackReadTagData);
-            AsReaderP51N.AsReader.CallBackErrorString callBackErrorString = new AsReaderP51N.AsReader.CallBackErrorString(CallBackErrorString);
+            BelveTia.AsReader.CallBackReadTagData callBackReadTagData = new BelveTia.AsReader.CallBackReadTagData(CallBackReadTagData);
+            // The library hands on an error code; the form shows it as text, as part 002 does
+            // (0x80:NO_TAG_DETECTED), and appends it as is, so it ends in a line break.
+            BelveTia.AsReader.CallBackErrorCode callBackErrorCode = new BelveTia.AsReader.CallBackErrorCode(
+                error => CallBackErrorString("0x" + Convert.ToString(error, 16) + ":" + (BelveTia.Types.ErrorCode)error + Environment.NewLine));
 
-            asreader.SetDelegate(callBackReadTagData, callBackErrorString);
+            asreader.SetDelegate(callBackReadTagData, callBackErrorCode, null);
         }
 
         /// <summary>
@@ -271,7 +275,7 @@ namespace AsReaderBox_Demo_Tool
             dt.Columns.Add("value");
             dt.Columns.Add("key");
 
-            foreach (KeyValuePair<AsReaderP51N.Types.TargetType, string> pair in dicTarget)
+            foreach (KeyValuePair<BelveTia.Types.TargetType, string> pair in dicTarget)
             {
                 DataRow dr = dt.NewRow();
                 dr[0] = pair.Key;
@@ -289,7 +293,7 @@ namespace AsReaderBox_Demo_Tool
             dt.Columns.Add("value");
             dt.Columns.Add("key");
 
-            foreach (KeyValuePair<AsReaderP51N.Types.ActionType, string> pair in dicAction)
+            foreach (KeyValuePair<BelveTia.Types.ActionType, string> pair in dicAction)
             {
                 DataRow dr = dt.NewRow();
                 dr[0] = pair.Key;
@@ -311,7 +315,7 @@ namespace AsReaderBox_Demo_Tool
             dt.Columns.Add("value");
             dt.Columns.Add("key");
 
-            foreach (KeyValuePair<AsReaderP51N.Types.RfMode, string> pair in dicRfMode)
+            foreach (KeyValuePair<BelveTia.Types.RfMode, string> pair in dicRfMode)
             {
                 DataRow dr = dt.NewRow();
                 dr[0] = pair.Key;
@@ -333,7 +337,7 @@ namespace AsReaderBox_Demo_Tool
             dt.Columns.Add("value");
             dt.Columns.Add("key");
 
-            foreach (KeyValuePair<AsReaderP51N.Types.SessionType, string> pair in dicSession)
+            foreach (KeyValuePair<BelveTia.Types.SessionType, string> pair in dicSession)
             {
                 DataRow dr = dt.NewRow();
                 dr[0] = pair.Key;
@@ -355,7 +359,7 @@ namespace AsReaderBox_Demo_Tool
             dt.Columns.Add("value");
             dt.Columns.Add("key");
 
-            foreach (KeyValuePair<AsReaderP51N.Types.SearchMode, string> pair in dicSearchMode)
+            foreach (KeyValuePair<BelveTia.Types.SearchMode, string> pair in dicSearchMode)
             {
                 DataRow dr = dt.NewRow();
                 dr[0] = pair.Value;

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Text;
 using System.Windows.Forms;
-using BelveTia.Types;
+using static BelveTia.Types;
 using BelveTia;
 
 namespace AsReaderP51N_Demo_Tool
@@ -219,7 +219,7 @@ namespace AsReaderP51N_Demo_Tool
                 tiddata = HexStringToByteArray(tidData);
                 // The memory bank comes from the first checked radio button, in the order
                 // Reserved, EPC, TID, User, with Reserved as the fallback.
-                result = Device.WriteMemory(SELSERVED.Checked ? MemBankType.RESERVED : SELEPC.Checked? MemBankType.EPC : SELTID.Checked ? MemBankType.TID : SELUSER.Checked ? MemBankType.USER : MemBankType.RESERVED,
+                result = Device.WriteMemory(SELSERVED.Checked ? MemBankType.MEM_RESERVED : SELEPC.Checked? MemBankType.MEM_EPC : SELTID.Checked ? MemBankType.MEM_TID : SELUSER.Checked ? MemBankType.MEM_USER : MemBankType.MEM_RESERVED,
                     Convert.ToUInt32(text_off.Text),
                     Convert.ToUInt32(ReadPassward.Text == "" ? "0" : ReadPassward.Text,16),
                     epcdata,
@@ -272,7 +272,7 @@ namespace AsReaderP51N_Demo_Tool
             {
                 byte[] tiddata = new byte[0];
                 tiddata = HexStringToByteArray(tidData);
-                result = Device.ReadMemory(SELSERVED.Checked ? MemBankType.RESERVED : SELEPC.Checked ? MemBankType.EPC : SELTID.Checked ? MemBankType.TID : SELUSER.Checked ? MemBankType.USER : MemBankType.RESERVED, 
+                result = Device.ReadMemory(SELSERVED.Checked ? MemBankType.MEM_RESERVED : SELEPC.Checked ? MemBankType.MEM_EPC : SELTID.Checked ? MemBankType.MEM_TID : SELUSER.Checked ? MemBankType.MEM_USER : MemBankType.MEM_RESERVED, 
                     Convert.ToUInt32(text_off.Text), 
                     Convert.ToUInt32(ReadLenth.Text),
                     Convert.ToUInt32(ReadPassward.Text == "" ? "0" : ReadPassward.Text, 16), 
@@ -299,7 +299,7 @@ namespace AsReaderP51N_Demo_Tool
             tiddata = HexStringToByteArray(tidData);
             // The ternary here tests TID before EPC, unlike read and write. Only one radio button
             // can be checked at a time, so the resulting bank is the same.
-            result = Device.SetSelectMask(SELSERVED.Checked ? MemBankType.RESERVED : SELTID.Checked ? MemBankType.TID : SELEPC.Checked ? MemBankType.EPC : SELUSER.Checked ? MemBankType.USER : MemBankType.RESERVED,
+            result = Device.SetSelectMask(SELSERVED.Checked ? MemBankType.MEM_RESERVED : SELTID.Checked ? MemBankType.MEM_TID : SELEPC.Checked ? MemBankType.MEM_EPC : SELUSER.Checked ? MemBankType.MEM_USER : MemBankType.MEM_RESERVED,
                 (TargetType)cmbTarget.SelectedValue,
                 (ActionType)cmbAction.SelectedValue,
                 Convert.ToUInt32(SelOffset.Text, 16), tiddata);
@@ -437,7 +437,7 @@ namespace AsReaderP51N_Demo_Tool
         {
             // Only Japan is range-checked, and only against the upper limit of 23. The 13 in the
             // message is not enforced here. An empty field counts as 0.
-            if (CurrentRegionType == RegionType.JAPAN)
+            if (CurrentRegionType == RegionType.REGION_JAPAN)
             {
                 if (Convert.ToUInt32(this.txtPower1.Text == "" ? "0" : this.txtPower1.Text) > 23 || Convert.ToUInt32(this.txtPower2.Text == "" ? "0" : this.txtPower2.Text) > 23 ||
                     Convert.ToUInt32(this.txtPower3.Text == "" ? "0" : this.txtPower3.Text) > 23 || Convert.ToUInt32(this.txtPower4.Text == "" ? "0" : this.txtPower4.Text) > 23 ||
@@ -462,19 +462,19 @@ namespace AsReaderP51N_Demo_Tool
             {
                 // For Japan the displayed value is capped at 23. Example: a reading of 30 shows as
                 // 23.
-                this.txtPower1.Text = (CurrentRegionType == RegionType.JAPAN && p1 > 23 ? 23 : p1).ToString();
-                this.txtPower2.Text = (CurrentRegionType == RegionType.JAPAN && p2 > 23 ? 23 : p2).ToString();
-                this.txtPower3.Text = (CurrentRegionType == RegionType.JAPAN && p3 > 23 ? 23 : p3).ToString();
-                this.txtPower4.Text = (CurrentRegionType == RegionType.JAPAN && p4 > 23 ? 23 : p4).ToString();
-                this.txtPower5.Text = (CurrentRegionType == RegionType.JAPAN && p5 > 23 ? 23 : p5).ToString();
-                this.txtPower6.Text = (CurrentRegionType == RegionType.JAPAN && p6 > 23 ? 23 : p6).ToString();
-                this.txtPower7.Text = (CurrentRegionType == RegionType.JAPAN && p7 > 23 ? 23 : p7).ToString();
-                this.txtPower8.Text = (CurrentRegionType == RegionType.JAPAN && p8 > 23 ? 23 : p8).ToString();
+                this.txtPower1.Text = (CurrentRegionType == RegionType.REGION_JAPAN && p1 > 23 ? 23 : p1).ToString();
+                this.txtPower2.Text = (CurrentRegionType == RegionType.REGION_JAPAN && p2 > 23 ? 23 : p2).ToString();
+                this.txtPower3.Text = (CurrentRegionType == RegionType.REGION_JAPAN && p3 > 23 ? 23 : p3).ToString();
+                this.txtPower4.Text = (CurrentRegionType == RegionType.REGION_JAPAN && p4 > 23 ? 23 : p4).ToString();
+                this.txtPower5.Text = (CurrentRegionType == RegionType.REGION_JAPAN && p5 > 23 ? 23 : p5).ToString();
+                this.txtPower6.Text = (CurrentRegionType == RegionType.REGION_JAPAN && p6 > 23 ? 23 : p6).ToString();
+                this.txtPower7.Text = (CurrentRegionType == RegionType.REGION_JAPAN && p7 > 23 ? 23 : p7).ToString();
+                this.txtPower8.Text = (CurrentRegionType == RegionType.REGION_JAPAN && p8 > 23 ? 23 : p8).ToString();
                 this.getPowerErr = false;
                 // When the region is Japan and the reader reports any antenna above 23, the fields
                 // already show the values clamped to 23. Calling the set handler writes those
                 // clamped values back to the reader.
-                if (CurrentRegionType == RegionType.JAPAN && (p1 > 23 || p2 > 23 || p3 > 23 || p4 > 23 || p5 > 23 || p6 > 23 || p7 > 23 || p8 > 23))
+                if (CurrentRegionType == RegionType.REGION_JAPAN && (p1 > 23 || p2 > 23 || p3 > 23 || p4 > 23 || p5 > 23 || p6 > 23 || p7 > 23 || p8 > 23))
                 {
                     btnSetPowerWithANT_Click(null, null);
                 }
@@ -579,20 +579,20 @@ namespace AsReaderP51N_Demo_Tool
                 // list stays bound.
                 switch (region) 
                 {                    
-                    case RegionType.CHINA:
+                    case RegionType.REGION_CHINA2:
                         this.cmbChannel.DataSource = Device.getComboxList(typeof(ChinaChannelType));
                         break;
-                    case RegionType.JAPAN:
+                    case RegionType.REGION_JAPAN:
                         this.cmbChannel.DataSource = Device.getComboxList(typeof(JPChannelType));
                         break;                    
-                    case RegionType.BRAZIL:
+                    case RegionType.REGION_BRAZIL:
                         this.cmbChannel.DataSource = Device.getComboxList(typeof(BrazilChannelType));
                         break;
-                    case RegionType.EUROPE:
+                    case RegionType.REGION_EUROPE:
                         this.cmbChannel.DataSource = Device.getComboxList(typeof(EuropeChannelType));
                         break;
-                    case RegionType.US1:
-                    case RegionType.US2:
+                    case RegionType.REGION_US:
+                    case RegionType.REGION_US_NARROW:
                         this.cmbChannel.DataSource = Device.getComboxList(typeof(USChannelType));
                         break;                    
                 }
@@ -837,7 +837,7 @@ namespace AsReaderP51N_Demo_Tool
 
         private void btnGetCollision_Click(object sender, EventArgs e)
         {
-            AntiCollisionMode mode = AntiCollisionMode.MODE0;
+            AntiCollisionMode mode = AntiCollisionMode.FixedQ;
             uint result = 0;
             result = Device.GetAntiCollisionMode(ref mode);
             if (result == 0)
@@ -1303,8 +1303,8 @@ namespace AsReaderP51N_Demo_Tool
         /// <summary>
         /// Default channel for each region, applied by Default Setting.
         /// </summary>
-        Dictionary<RegionType, object> defaultRegionChannel = new Dictionary<RegionType, object>() { { RegionType.US1,USChannelType.CH_25 },{ RegionType.US2,USChannelType.CH_25 },
-        {RegionType.EUROPE,EuropeChannelType.CH_10},{ RegionType.JAPAN,JPChannelType.CH_24},{ RegionType.CHINA,ChinaChannelType.CH_10},{ RegionType.BRAZIL,BrazilChannelType.CH_60}
+        Dictionary<RegionType, object> defaultRegionChannel = new Dictionary<RegionType, object>() { { RegionType.REGION_US,USChannelType.CHANNEL_25 },{ RegionType.REGION_US_NARROW,USChannelType.CHANNEL_25 },
+        {RegionType.REGION_EUROPE,EuropeChannelType.CHANNEL_10},{ RegionType.REGION_JAPAN,JPChannelType.CHANNEL_24},{ RegionType.REGION_CHINA2,ChinaChannelType.CHANNEL_10},{ RegionType.REGION_BRAZIL,BrazilChannelType.CHANNEL_60}
         };
         private int button_num = 0;
 
@@ -1325,12 +1325,12 @@ namespace AsReaderP51N_Demo_Tool
             this.txtPower1.Text = this.txtPower2.Text = this.txtPower3.Text = this.txtPower4.Text = this.txtPower5.Text = this.txtPower6.Text = this.txtPower7.Text = this.txtPower8.Text = maxpower;
             this.txtReadTime1.Text = this.txtReadTime2.Text = this.txtReadTime3.Text = this.txtReadTime4.Text = this.txtReadTime5.Text = this.txtReadTime6.Text = this.txtReadTime7.Text = this.txtReadTime8.Text = "150";
             this.txtIdelTime.Text = "50";
-            this.cmbSession.SelectedValue = Convert.ToInt32(SessionType.S0);
+            this.cmbSession.SelectedValue = Convert.ToInt32(SessionType.SESSION_S0);
             // This throws KeyNotFoundException if the selected region has no entry in
             // defaultRegionChannel.
             this.cmbChannel.SelectedValue = Convert.ToInt32(defaultRegionChannel[region]);
 
-            this.cmbCollision.SelectedValue = Convert.ToInt32(AntiCollisionMode.MODE0);
+            this.cmbCollision.SelectedValue = Convert.ToInt32(AntiCollisionMode.FixedQ);
            // Default Setting first writes power, read time, idle time, session, channel and
            // collision, then reads them all back, each step 200 ms apart. There is no sleep
            // between Set Collision and Get Power, so those two are queued together.

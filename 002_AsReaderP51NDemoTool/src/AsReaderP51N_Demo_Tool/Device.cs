@@ -1,5 +1,5 @@
 using BelveTia;
-using BelveTia.Types;
+using static BelveTia.Types;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -40,14 +40,14 @@ namespace AsReaderP51N_Demo_Tool
     /// </summary>
     private static Dictionary<ActionType, string> dicAction = new Dictionary<ActionType, string>
     {
-      { ActionType.ASLINVA_DSLINVB, "ASLINVA_DSLINVB"},
-      { ActionType.ASLINVA_NOTHING, "ASLINVA_NOTHING"},
-      { ActionType.DSLINVB_ASLINVA, "DSLINVB_ASLINVA"},
-      { ActionType.DSLINVB_NOTHING, "DSLINVB_NOTHING"},
-      { ActionType.NOTHING_ASLINVA, "NOTHING_ASLINVA"},
-      { ActionType.NOTHING_DSLINVB, "NOTHING_DSLINVB"},
-      { ActionType.NOTHING_NSLINVS, "NOTHING_NSLINVS"},
-      { ActionType.NSLINVS_NOTHING, "NSLINVS_NOTHING"},
+      { ActionType.ACTION_ASLINVA_DSLINVB, "ASLINVA_DSLINVB"},
+      { ActionType.ACTION_ASLINVA_NOTHING, "ASLINVA_NOTHING"},
+      { ActionType.ACTION_DSLINVB_ASLINVA, "DSLINVB_ASLINVA"},
+      { ActionType.ACTION_DSLINVB_NOTHING, "DSLINVB_NOTHING"},
+      { ActionType.ACTION_NOTHING_ASLINVA, "NOTHING_ASLINVA"},
+      { ActionType.ACTION_NOTHING_DSLINVB, "NOTHING_DSLINVB"},
+      { ActionType.ACTION_NOTHING_NSLINVS, "NOTHING_NSLINVS"},
+      { ActionType.ACTION_NSLINVS_NOTHING, "NSLINVS_NOTHING"},
     };
 
     private static Dictionary<ChinaChannelType, string> dicChinaChannel = new Dictionary<ChinaChannelType, string>
@@ -230,8 +230,8 @@ namespace AsReaderP51N_Demo_Tool
     /// </summary>
     private static Dictionary<AntiCollisionMode, string> dicCollision = new Dictionary<AntiCollisionMode, string>
     {
-      { AntiCollisionMode.DYNAMIC_Q, "DynamicQ"},
-      { AntiCollisionMode.FIXED_Q, "FixedQ"},
+      { AntiCollisionMode.DynamicQ, "DynamicQ"},
+      { AntiCollisionMode.FixedQ, "FixedQ"},
     };
 
     private static Dictionary<DRType, string> dicDr = new Dictionary<DRType, string>
@@ -242,10 +242,10 @@ namespace AsReaderP51N_Demo_Tool
 
     private static Dictionary<MType, string> dicM = new Dictionary<MType, string>
     {
-      { MType.M1, "M1"},
-      { MType.M2, "M2"},
-      { MType.M4, "M4"},
-      { MType.M8, "M8"}
+      { MType.Fm0, "M1"},
+      { MType.Miller2, "M2"},
+      { MType.Miller4, "M4"},
+      { MType.Miller8, "M8"}
     };
 
     /// <summary>
@@ -253,8 +253,8 @@ namespace AsReaderP51N_Demo_Tool
     /// </summary>
     private static Dictionary<TRextType, string> dicTrext = new Dictionary<TRextType, string>
     {
-      { TRextType.NO_PS, "NO_Pilot_Tone"},
-      { TRextType.USE_PS, "Use_Pilot_Tone"}
+      { TRextType.NO_Pilot_Tone, "NO_Pilot_Tone"},
+      { TRextType.Use_Pilot_Tone, "Use_Pilot_Tone"}
     };
 
     private static Dictionary<SelType, string> dicSel = new Dictionary<SelType, string>
