@@ -65,6 +65,7 @@ namespace Tests
         public void FirmwareVersionIsTheReaders()
         {
             string version = "";
+            PR200RcpProtocolHandler.Instance.m_bRcpReceivedVersion = "";
             Assert.Equal(0u, Device.GetFirmwareVersion(ref version));
             Assert.Equal("Reader stand-in firmware 1.0.0", version);
         }

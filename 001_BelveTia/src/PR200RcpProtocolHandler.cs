@@ -402,7 +402,6 @@ namespace BelveTia
                     if (m_oByteRxPkt.GetAt(nLenL + 5) == ENDMARK)
                     {
                         RxCheckTimer.Stop();
-                        m_bRcpReceivedPacket = true;
 
                         Tools oRxPkt = new Tools(m_oByteRxPkt.GetByteArray(0, nLenL + 8));
                         //cal crc
@@ -427,6 +426,9 @@ namespace BelveTia
                                 m_bRcpReceivedVersion = ConvertAscII2String(data);
                             }
                         }
+                        // Raised only now, so that a waiting sender sees this packet's CRC result
+                        // and version.
+                        m_bRcpReceivedPacket = true;
                         if (Instance.ParseRxData(oRxPkt) == false)
                         {
                             m_oByteRxPkt.Clear();

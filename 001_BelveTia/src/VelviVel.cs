@@ -1595,8 +1595,7 @@ namespace BelveTia
             length[1] = 0x01;
             PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketBytesByUpdate(0x00, address, length));
 
-            // Returns whatever version string the handler holds right after the request is sent.
-            // There is no wait for the reply.
+            // Returns the version string the handler took from the reply that SendBytePkt waited for.
             return PR200RcpProtocolHandler.Instance.m_bRcpReceivedVersion;
         }
 
