@@ -575,8 +575,8 @@ namespace AsReaderP51N_Demo_Tool
                 this.cmbRegion.SelectedValue = Convert.ToInt32(region);
                 CurrentRegionType = region;
                 // Each region has its own channel enum, so the channel list is rebuilt from the
-                // region just read. US1 and US2 share one list. For any other region the previous
-                // list stays bound.
+                // region just read. REGION_US and REGION_US_NARROW share one list. For any other
+                // region the previous list stays bound.
                 switch (region) 
                 {                    
                     case RegionType.REGION_CHINA2:

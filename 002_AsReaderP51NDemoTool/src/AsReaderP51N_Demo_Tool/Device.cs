@@ -225,8 +225,7 @@ namespace AsReaderP51N_Demo_Tool
     };
 
     /// <summary>
-    /// The display text here differs from the enum member names, so these strings cannot be
-    /// produced with ToString().
+    /// The display text here is the enum member name.
     /// </summary>
     private static Dictionary<AntiCollisionMode, string> dicCollision = new Dictionary<AntiCollisionMode, string>
     {
@@ -249,7 +248,7 @@ namespace AsReaderP51N_Demo_Tool
     };
 
     /// <summary>
-    /// The text says "Pilot_Tone" while the enum members use "PS".
+    /// The display text here is the enum member name.
     /// </summary>
     private static Dictionary<TRextType, string> dicTrext = new Dictionary<TRextType, string>
     {
