@@ -160,5 +160,14 @@ namespace Tests
             Assert.Equal("25", AsReaderP51N_Demo_Tool.Device.getMaxPowerByRegion(RegionType.REGION_CHINA2));
             Assert.Equal("27", AsReaderP51N_Demo_Tool.Device.getMaxPowerByRegion(RegionType.REGION_US));
         }
+
+        [Fact]
+        public void BoxActionListIsInEnumOrderForItsIndexCast()
+        {
+            System.Data.DataTable actions = AsReaderBox_Demo_Tool.Device.getActionList();
+            Assert.Equal(8, actions.Rows.Count);
+            for (int i = 0; i < actions.Rows.Count; i++)
+                Assert.Equal(((ActionType)i).ToString(), actions.Rows[i]["value"]);
+        }
     }
 }

@@ -46,12 +46,12 @@ namespace AsReaderBox_Demo_Tool
         {
             {BelveTia.Types.ActionType.ACTION_ASLINVA_DSLINVB, "ASLINVA_DSLINVB"},
             {BelveTia.Types.ActionType.ACTION_ASLINVA_NOTHING, "ASLINVA_NOTHING"},
+            {BelveTia.Types.ActionType.ACTION_NOTHING_DSLINVB, "NOTHING_DSLINVB"},
+            {BelveTia.Types.ActionType.ACTION_NSLINVS_NOTHING, "NSLINVS_NOTHING"},
             {BelveTia.Types.ActionType.ACTION_DSLINVB_ASLINVA, "DSLINVB_ASLINVA"},
             {BelveTia.Types.ActionType.ACTION_DSLINVB_NOTHING, "DSLINVB_NOTHING"},
             {BelveTia.Types.ActionType.ACTION_NOTHING_ASLINVA, "NOTHING_ASLINVA"},
-            {BelveTia.Types.ActionType.ACTION_NOTHING_DSLINVB, "NOTHING_DSLINVB"},
             {BelveTia.Types.ActionType.ACTION_NOTHING_NSLINVS, "NOTHING_NSLINVS"},
-            {BelveTia.Types.ActionType.ACTION_NSLINVS_NOTHING, "NSLINVS_NOTHING"},
         };
         private static Dictionary<BelveTia.Types.RfMode, String> dicRfMode =
             new Dictionary<BelveTia.Types.RfMode, string>()
