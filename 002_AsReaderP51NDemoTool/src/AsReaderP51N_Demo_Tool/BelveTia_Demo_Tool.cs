@@ -2930,7 +2930,7 @@ namespace AsReaderP51N_Demo_Tool
             this.ReadPassward.Size = new System.Drawing.Size(195, 21);
             this.ReadPassward.TabIndex = 1;
             this.ReadPassward.Text = "00000000";
-            this.ReadPassward.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.AntPowerOrReadTimeKeyPress);
+            this.ReadPassward.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ReadPassward_KeyPress);
             // 
             // label16
             // 
