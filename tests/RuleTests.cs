@@ -87,6 +87,21 @@ namespace Tests
         }
 
         [Fact]
+        public void LockValuesOfAnAreaCarryThatAreasMaskBits()
+        {
+            // Gen2 lock payload: each area's two action bits sit 10 bits below its two mask bits.
+            foreach (string area in new[] { "EPC", "TID", "USER", "KillPassword", "AccessPassword" })
+            {
+                int open = (int)Enum.Parse(typeof(LockValueType), "Open_" + area + "_Area");
+                int action = open >> 10;
+                Assert.Equal(0, open & 0x3FF);
+                Assert.Equal(open | action, (int)Enum.Parse(typeof(LockValueType), "Lock_" + area + "_Area"));
+                Assert.Equal(open | open >> 1 | action >> 1, (int)Enum.Parse(typeof(LockValueType), "Permanent_Open_" + area + "_Area"));
+                Assert.Equal(open | open >> 1 | action | action >> 1, (int)Enum.Parse(typeof(LockValueType), "Permanent_Lock_" + area + "_Area"));
+            }
+        }
+
+        [Fact]
         public void PowerAndChannelKeepToTheRegionsLimits()
         {
             reader.ConnectWithTCP(StandInFixture.Address, StandInFixture.Port);
