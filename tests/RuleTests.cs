@@ -2,8 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO.Ports;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using BelveTia;
 using Xunit;
 using static BelveTia.Types;
@@ -83,6 +86,28 @@ namespace Tests
 
                 port.Answer = sent => { byte[] bad = ScriptedPort.Frame(sent[2], 0x00); bad[bad.Length - 1] ^= 0xFF; return new[] { bad }; };
                 Assert.Equal(1u, reader.SetSession(SessionType.SESSION_S1));
+            }
+        }
+
+        [Fact]
+        public void PeerClosingTheTcpLinkEndsItsReceiveLoop()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            SioTCP link = new SioTCP();
+            int packets = 0;
+            link.DataReceived += (sender, e) => Interlocked.Increment(ref packets);
+            try
+            {
+                Assert.True(link.Open("127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port));
+                listener.AcceptTcpClient().Close();
+                Thread.Sleep(300);
+                Assert.Equal(0, packets);
+            }
+            finally
+            {
+                link.Close();
+                listener.Stop();
             }
         }
 

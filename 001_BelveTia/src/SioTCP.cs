@@ -149,16 +149,22 @@ namespace BelveTia
                 try
                 {
                     Tcp_ReadByeLength = (ushort)Tcp_NetworkStream.Read(received_data, 0, 256);
+                    // Zero bytes: the peer closed the connection, and every later read gives zero.
+                    if (Tcp_ReadByeLength == 0)
+                        break;
 
                     //위에 버퍼 통쨰로 가져가기엔 데이터길이가 너무 길어 인식을 못하기 때문에 탐색을 거쳐 데이터를 잘라낸다.
                     byte[] received_packet = new byte[Tcp_ReadByeLength];
                     Array.Copy(received_data, received_packet, Tcp_ReadByeLength);
 
-                    DataReceived(this, new byteEventArg(received_packet));
+                    if (DataReceived != null)
+                        DataReceived(this, new byteEventArg(received_packet));
                 }
                 catch
                 {
+                    // The read failed, so the connection is gone.
                     Tcp_ReadByeLength = 0;
+                    break;
                 }
             }
         }
