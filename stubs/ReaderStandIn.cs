@@ -4,6 +4,7 @@
 // line. It keeps its own framing and CRC code, so a fault in the library's is not hidden by sharing.
 //
 //   mono ReaderStandIn.exe [--address 127.0.0.2] [--port 5000] [--tags EPC[:TID[:USER]],...]
+//                          [--password PW]   (device password the network settings must carry)
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -62,15 +63,17 @@ namespace ReaderStandIn
             string address = "127.0.0.2";
             int port = 5000;
             string tags = "300833B2DDD9014000000001,300833B2DDD9014000000002,300833B2DDD9014000000003";
+            string password = "";
             for (int i = 0; i + 1 < args.Length; i += 2)
             {
                 if (args[i] == "--address") address = args[i + 1];
                 else if (args[i] == "--port") port = int.Parse(args[i + 1]);
                 else if (args[i] == "--tags") tags = args[i + 1];
+                else if (args[i] == "--password") password = args[i + 1];
             }
             foreach (string spec in tags.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
                 Tags.Add(MakeTag(spec, Tags.Count));
-            Network["PW"] = "";
+            Network["PW"] = password;
             Network["VR"] = "1.0.0";
             Network["ST"] = "0";
             Network["IM"] = "0";
@@ -415,6 +418,8 @@ namespace ReaderStandIn
                     }
                     else if (mac.SequenceEqual(Mac))
                     {
+                        if (!lines.Contains("PW" + Network["PW"]))
+                            continue;
                         foreach (string line in lines.Where(l => l.Length > 2 && l != "IM0" && l != "IM1"))
                             if (Network.ContainsKey(line.Substring(0, 2)) && line.Substring(0, 2) != "PW")
                                 Network[line.Substring(0, 2)] = line.Substring(2);

@@ -22,6 +22,7 @@ namespace Tests
         public const string EpcWrite = "300833B2DDD9014000000003";
         public const string EpcKill = "300833B2DDD9014000000004";
         public const string Tid1 = "E2801160200000000000AAAA";
+        public const string DevicePassword = "1234";
 
         readonly Process process;
 
@@ -29,7 +30,7 @@ namespace Tests
         {
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReaderStandIn.exe");
             string tags = Epc1 + ":" + Tid1 + "," + Epc2 + "," + EpcWrite + "," + EpcKill;
-            process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --address " + Address + " --port " + Port + " --tags " + tags)
+            process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --address " + Address + " --port " + Port + " --tags " + tags + " --password " + DevicePassword)
             {
                 UseShellExecute = false,
             });

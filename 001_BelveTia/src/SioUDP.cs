@@ -84,6 +84,7 @@ namespace BelveTia
             t.Append(Tools.ArgStringHexToByte(device.macAddress));
             t.Append("\r\n");
             t.Append("PW");
+            t.Append(device.password);
             t.Append("\r\n");
             if (device.dhcp == "0") //DHCPを使わず、任意のIPアドレスを割り当てる　
             {
@@ -254,7 +255,7 @@ namespace BelveTia
                         //受信文字列を分解し
                         string contents = Encoding.ASCII.GetString(t.GetByteArray());
                         string[] kubun = contents.Replace("\r", "").Split('\n');
-                        Console.WriteLine("From " + rp.Address.ToString() + ":" + rp.Port.ToString());
+                        Console.WriteLine("From " + endPoint.Address.ToString() + ":" + endPoint.Port.ToString());
                         for(int i = 0; i < kubun.Length; i++)
                         {
                             if (!kubun[i].StartsWith("PW", StringComparison.Ordinal))
