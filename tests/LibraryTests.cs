@@ -43,6 +43,14 @@ namespace Tests
         }
 
         [Fact]
+        public void SerialConnectAfterAClosedTcpLinkTakesTheSerialLink()
+        {
+            // A failed send closes the link this way; COM1 cannot be opened here.
+            SerialLink.Instance.Close();
+            Assert.Equal(1u, reader.ConnectWithVCP("COM1"));
+        }
+
+        [Fact]
         public void DhcpThenResetOfTheNetworkSettings()
         {
             Assert.True(reader.SetDHCP());

@@ -34,25 +34,28 @@ namespace BelveTia
             if (mSio != null && mSio.IsOpened())
                 return true;
 
+            // Con_TCP picks the link; the open result is kept apart so it does not change the
+            // link the next Open takes.
+            bool bOpened;
             if (!SioTCP.Con_TCP)
             {   
                 if (mSio != null)
                     mSio.Dispose();
 
                 mSio = new SioVCP();
-                SioTCP.Con_TCP = mSio.Open(Adress);
+                bOpened = mSio.Open(Adress);
             }
             else
             {
                 mSio = new SioTCP();
-                SioTCP.Con_TCP = mSio.Open(Adress);
+                bOpened = mSio.Open(Adress);
             }
-            if (SioTCP.Con_TCP)
+            if (bOpened)
             {
                 mSio.DataReceived += DataReceived;
             }
 
-            return SioTCP.Con_TCP;
+            return bOpened;
         }
 
         public bool Send(byte[] byData)

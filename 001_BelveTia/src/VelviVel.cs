@@ -18,13 +18,12 @@ namespace BelveTia
         /// <returns>error code for this function</returns>
         public uint ConnectWithVCP(string comPort)
         {
-            if (comPort.Contains("COM") == false)
+            if (comPort.Contains("COM") == false || astool.IsNumberic(comPort.Substring(3)) == false)
             {
-                if (astool.IsNumberic(comPort.Substring(4)) == false)
-                {
-                    return 1;
-                }
+                return 1;
             }
+            // The flag picks the serial link, whatever the last connect was.
+            SioTCP.Con_TCP = false;
             if (PR200RcpProtocolHandler.Instance.Open(comPort) == false)
             {
                 return 1;
@@ -42,14 +41,12 @@ namespace BelveTia
             string tcpAddr = ipAddress + ":" + tcpPort;
             IPAddress ip;
             string[] tcpList = null;
-            // Splits the combined host:port string again. Only the first two parts are examined.
+            // Splits the combined host:port string again. Only the first two parts are examined;
+            // both must be valid.
             tcpList = tcpAddr.Split(new char[] { ':' });
-            if (IPAddress.TryParse(tcpList[0], out ip) == false)
+            if (IPAddress.TryParse(tcpList[0], out ip) == false || astool.IsNumberic(tcpList[1]) == false)
             {
-                if (astool.IsNumberic(tcpList[1]) == false)
-                {
-                    return 1;
-                }
+                return 1;
             }
             // The flag is set before Open, which receives the combined host:port string instead of
             // a port name.
