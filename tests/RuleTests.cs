@@ -74,7 +74,7 @@ namespace Tests
         }
 
         [Fact]
-        public void ReplySplitAcrossTwoReadsIsJoinedAndABadCrcFailsTheCommand()
+        public void ReplySplitOrWithoutPayloadIsReadAndABadCrcFailsTheCommand()
         {
             using (ScriptedPort port = new ScriptedPort())
             {
@@ -84,8 +84,25 @@ namespace Tests
                 Assert.Equal(0u, reader.GetRegion(ref region));
                 Assert.Equal(RegionType.REGION_JAPAN, region);
 
+                port.Answer = sent => new[] { ScriptedPort.Frame(sent[2]) };
+                Assert.Equal(0u, reader.SetSession(SessionType.SESSION_S1));
+
                 port.Answer = sent => { byte[] bad = ScriptedPort.Frame(sent[2], 0x00); bad[bad.Length - 1] ^= 0xFF; return new[] { bad }; };
                 Assert.Equal(1u, reader.SetSession(SessionType.SESSION_S1));
+                Assert.Equal(1u, reader.ReadMemory(MemBankType.MEM_USER, 0, 1, 0, new byte[] { 0x30, 0x0A }));
+            }
+        }
+
+        [Fact]
+        public void FirmwareVersionIsThisRepliesOrEmptyWithoutOne()
+        {
+            using (ScriptedPort port = new ScriptedPort())
+            {
+                port.Answer = sent => new[] { ScriptedPort.Frame(sent[2], Encoding.ASCII.GetBytes("Scripted firmware 2.0.0 build 7")) };
+                Assert.Equal("Scripted firmware 2.0.0 build 7", reader.GetFWVersion());
+
+                port.Answer = sent => { byte[] bad = ScriptedPort.Frame(sent[2], 0x00); bad[bad.Length - 1] ^= 0xFF; return new[] { bad }; };
+                Assert.Equal("", reader.GetFWVersion());
             }
         }
 

@@ -222,7 +222,8 @@ namespace BelveTia
 
         private static PR200RcpProtocolHandler m_oInstance = null;
 
-        public bool m_bRcpReceivedPacket = false;
+        // Volatile: SendBytePktNoMsg polls it while the receive thread sets it.
+        public volatile bool m_bRcpReceivedPacket = false;
         public bool m_bRcpReceivedPacketCrcError = false;
         public String m_bRcpReceivedVersion = String.Empty;
         public bool m_bRcpReceivedUpdateFirmwareCrcError = false;
@@ -393,7 +394,8 @@ namespace BelveTia
                 m_oByteRxPkt.Append(new_rx_data.GetByteArray());
             }
 
-            while (m_oByteRxPkt.Length > 8)
+            // A frame without payload is 8 bytes: BB, type, command, two length bytes, 7E, CRC.
+            while (m_oByteRxPkt.Length >= 8)
             {
                 int nLenL = (m_oByteRxPkt.GetAt(3) << 8) + m_oByteRxPkt.GetAt(4);
 

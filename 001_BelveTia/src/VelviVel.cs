@@ -167,6 +167,7 @@ namespace BelveTia
                 }
                 if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x29, data.GetByteArray())) == false)
                 {
+                    return 1;
                 }
                 return 0;
             }
@@ -254,8 +255,8 @@ namespace BelveTia
         ///<returns>error code for this function</returns>
         public uint SetSelectMask(Types.MemBankType memBank, Types.TargetType target, Types.ActionType action, UInt32 startAddressWord, Byte[] selectMask)
         {
-            // The mask must be 1 to 33 bytes long, so that its length halved is at most 16 words.
-            if ((startAddressWord < 0) || (selectMask.Length == 0) || (selectMask.Length / 2 > 16))
+            // The mask must be 1 to 31 bytes long, so that its length halved is at most 15 words.
+            if ((startAddressWord < 0) || (selectMask.Length == 0) || (selectMask.Length / 2 > 15))
             {
                 return 1;
             }
@@ -277,7 +278,7 @@ namespace BelveTia
                 // wrap.
                 dataVoid1[4] = (byte)(startAddressWord * 0x10);
                 // The mask length is sent in bits. A 4-byte mask is 2 words, which is 0x20 bits.
-                // The 16-word limit above keeps this within one byte.
+                // The 15-word limit above keeps this within one byte (240 bits).
                 dataVoid1[5] = (byte)(maskBlock * 0x10);
                 dataVoid1[6] = 0x00;
 
@@ -1590,9 +1591,13 @@ namespace BelveTia
             address[1] = 0x00;
             length[0] = 0x01;
             length[1] = 0x01;
-            PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketBytesByUpdate(0x00, address, length));
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketBytesByUpdate(0x00, address, length)) == false)
+            {
+                return fwVersion;
+            }
 
-            // Returns the version string the handler took from the reply that SendBytePkt waited for.
+            // Returns the version string the handler took from the reply that SendBytePkt waited
+            // for; with no reply, the empty string above.
             return PR200RcpProtocolHandler.Instance.m_bRcpReceivedVersion;
         }
 
