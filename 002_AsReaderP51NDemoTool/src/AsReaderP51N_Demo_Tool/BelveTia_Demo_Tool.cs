@@ -141,16 +141,16 @@ namespace AsReaderP51N_Demo_Tool
                 Devmes.ScrollToCaret();
                 return;
             }
-            // The follow-up reads run on a pool thread that only sleeps. Each BeginInvoke queues
-            // one handler on the UI thread, and the 200 ms gaps keep the commands from reaching
-            // the reader back to back.
+            // The region is read now, with every error flag set first, so that the test below sees
+            // this connection: a reader that does not answer leaves them all set, and a region
+            // read that works clears its flag and queues the other settings reads. The follow-up
+            // reads run on a pool thread that only sleeps. Each BeginInvoke queues one handler on
+            // the UI thread, and the 200 ms gaps keep the commands from reaching the reader back
+            // to back.
+            getRegionErr = getSessionErr = getCollisionErr = getPowerErr = getReadTimeErr = getIdleTimeErr = true;
+            btnGetRegion_Click(btnGetRegion, e);
             _ = System.Threading.Tasks.Task.Run(() =>
             {
-                this.BeginInvoke((Action)(() =>
-                {
-                    btnGetRegion_Click(btnGetRegion, e);
-                }));
-                System.Threading.Thread.Sleep(200);
                 this.BeginInvoke((Action)(() =>
                 {
                     button1_Click_1(button1, e);
@@ -162,9 +162,6 @@ namespace AsReaderP51N_Demo_Tool
                 }));
             });
             
-            // This test runs right after the reads are queued, before any of them has executed. It
-            // therefore sees the error flags from the previous connection, which all start as
-            // false.
             if (rt == 0 && getRegionErr && getSessionErr && getCollisionErr && getPowerErr && getReadTimeErr && getIdleTimeErr)
             {
                 Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Connect failed." + Environment.NewLine);
@@ -296,6 +293,12 @@ namespace AsReaderP51N_Demo_Tool
                 Devmes.ScrollToCaret();
                 return;
             }
+            if (SelOffset.Text == "")
+            {
+                Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " [WARNING]Please input start address." + Environment.NewLine);
+                Devmes.ScrollToCaret();
+                return;
+            }
             tiddata = HexStringToByteArray(tidData);
             // The ternary here tests TID before EPC, unlike read and write. Only one radio button
             // can be checked at a time, so the resulting bank is the same.
@@ -330,15 +333,12 @@ namespace AsReaderP51N_Demo_Tool
                 rt = Device.ConnectWithTcp(cmbTCPIPAddr.Text, TcpPort.Text);
                 if (rt == 0)
                 {
-                    // This is the same delayed read chain as the serial connect, but without the
-                    // firmware version read.
+                    // This is the same read chain as the serial connect, but without the firmware
+                    // version read: the region is read now, with every error flag set first.
+                    getRegionErr = getSessionErr = getCollisionErr = getPowerErr = getReadTimeErr = getIdleTimeErr = true;
+                    btnGetRegion_Click(btnGetRegion, e);
                     _ = System.Threading.Tasks.Task.Run(() =>
                     {
-                        this.BeginInvoke((Action)(() =>
-                        {
-                            btnGetRegion_Click(btnGetRegion, e);
-                        }));
-                        System.Threading.Thread.Sleep(200);
                         this.BeginInvoke((Action)(() =>
                         {
                             button1_Click_1(button1, e);
@@ -725,7 +725,8 @@ namespace AsReaderP51N_Demo_Tool
 
         private void ReadLenth_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = !("0123456789ABCDEF\b".IndexOf(Char.ToUpper(e.KeyChar)) >= 0);
+            // Decimal digits and backspace: read and write parse the length as decimal.
+            e.Handled = !("0123456789\b".IndexOf(Char.ToUpper(e.KeyChar)) >= 0);
         }
 
         private void password_text_KeyPress(object sender, KeyPressEventArgs e)
@@ -735,7 +736,8 @@ namespace AsReaderP51N_Demo_Tool
 
         private void text_off_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = !("0123456789ABCDEF\b".IndexOf(Char.ToUpper(e.KeyChar)) >= 0);
+            // Decimal digits and backspace: read and write parse the start address as decimal.
+            e.Handled = !("0123456789\b".IndexOf(Char.ToUpper(e.KeyChar)) >= 0);
         }
 
         private void txtEpc_KeyPress(object sender, KeyPressEventArgs e)
@@ -796,8 +798,8 @@ namespace AsReaderP51N_Demo_Tool
 
         private void AntPowerOrReadTimeKeyPress(object sender, KeyPressEventArgs e)
         {
-            // Allows decimal digits and backspace only. This handler is also attached to the
-            // password box, so its hex letters cannot be typed.
+            // Allows decimal digits and backspace only, for the power, read time and idle time
+            // boxes.
             e.Handled = !("0123456789\b".IndexOf(Char.ToUpper(e.KeyChar)) >= 0);
         }
 

@@ -75,7 +75,17 @@ namespace BelveTia_Demo_Tool
             //Update button
             System.Windows.Forms.MessageBox.Show("Bootloader activated");
             this.Devmes.Clear();
-            string load = System.IO.File.ReadAllText(textBox1.Text, System.Text.Encoding.UTF8);
+            string load;
+            try
+            {
+                // The path box can be typed in, so the file may be missing or unreadable.
+                load = System.IO.File.ReadAllText(textBox1.Text, System.Text.Encoding.UTF8);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Hex load error! " + ex.Message);
+                return;
+            }
             // Each piece is the text that follows a ':', with the colon removed and any line
             // ending still attached.
             string[] dataline = load.Split(':');
