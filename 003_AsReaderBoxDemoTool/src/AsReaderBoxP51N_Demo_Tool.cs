@@ -188,7 +188,10 @@ namespace AsReaderBox_Demo_Tool
 
             UInt32 nRst = 0;
 
+            // The key table and the selection go with the rows, as in ClearTableData.
+            mTagHashTable.Clear();
             DatalistView.Items.Clear();//clear
+            selectedIndex = 0;
             lblCount.Text = "";//set default value
 
             // Shows the raw result code in a message box instead of the log.
@@ -361,6 +364,12 @@ namespace AsReaderBox_Demo_Tool
                 Devmes.ScrollToCaret();//enable scroll of textbox
                 return;
             }
+            if (SelOffset.Text == "")
+            {
+                Devmes.AppendText(DateTime.Now.ToString(@"yyyy/MM/dd HH:mm:ss") + " [WARNING]Please input start address." + Environment.NewLine);
+                Devmes.ScrollToCaret();//enable scroll of textbox
+                return;
+            }
             byte[] strEPC = new byte[0];
 
             strEPC = HexStringToByteArray(epc);
@@ -442,6 +451,12 @@ namespace AsReaderBox_Demo_Tool
             if (epc.Length % 2 != 0)
             {
                 Devmes.AppendText(DateTime.Now.ToString(@"yyyy/MM/dd HH:mm:ss") + " Please input correct epc of selected." + Environment.NewLine);
+                Devmes.ScrollToCaret();//enable scroll of textbox
+                return;
+            }
+            if (ReadPassward.Text == "")
+            {
+                Devmes.AppendText(DateTime.Now.ToString(@"yyyy/MM/dd HH:mm:ss") + " [WARNING]Please input password." + Environment.NewLine);
                 Devmes.ScrollToCaret();//enable scroll of textbox
                 return;
             }
@@ -809,7 +824,8 @@ namespace AsReaderBox_Demo_Tool
         /// <param name="e"></param>
         private void ReadLenth_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = ("0123456789ABCDEF" + "\b").IndexOf(Char.ToUpper(e.KeyChar)) < 0;
+            // Decimal digits and backspace: the read parses the length as decimal.
+            e.Handled = ("0123456789" + "\b").IndexOf(Char.ToUpper(e.KeyChar)) < 0;
 
         }
 
@@ -830,7 +846,8 @@ namespace AsReaderBox_Demo_Tool
         /// <param name="e"></param>
         private void text_off_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = ("0123456789ABCDEF" + "\b").IndexOf(Char.ToUpper(e.KeyChar)) < 0;
+            // Decimal digits and backspace: read and write parse the start address as decimal.
+            e.Handled = ("0123456789" + "\b").IndexOf(Char.ToUpper(e.KeyChar)) < 0;
         }
 
         /// <summary>
@@ -903,6 +920,12 @@ namespace AsReaderBox_Demo_Tool
                 return;
             }
 
+            if (ReadPassward.Text == "")
+            {
+                Devmes.AppendText(DateTime.Now.ToString(@"yyyy/MM/dd HH:mm:ss") + " [WARNING]Please input password." + Environment.NewLine);
+                Devmes.ScrollToCaret();//enable scroll of textbox
+                return;
+            }
             byte[] strEPC = new byte[0];
             strEPC = HexStringToByteArray(epc);
 
@@ -1027,11 +1050,10 @@ namespace AsReaderBox_Demo_Tool
             StartInventory.Enabled = true;
             if (m_bInventory)
             {
-                // Retries until the library reports 0 and blocks the calling thread until then. It
-                // only runs when m_bInventory marks an inventory as active.
-                while (Device.StopInventory() != 0)
-                {
-                }
+                // One stop is sent, only when m_bInventory marks an inventory as active. A device
+                // that does not answer or a lost link fails it, so it is not sent again, which
+                // would block the calling thread for good.
+                Device.StopInventory();
             }
             m_bInventory = false;
         }
@@ -1046,9 +1068,7 @@ namespace AsReaderBox_Demo_Tool
             // m_bInventory is volatile because this thread reads and writes it.
             if (m_bInventory)
             {
-                while (Device.StopInventory() != 0)
-                {
-                }
+                Device.StopInventory();
             }
             m_bInventory = false;
         }
