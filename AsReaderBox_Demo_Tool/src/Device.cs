@@ -231,8 +231,8 @@ namespace AsReaderBox_Demo_Tool
         private static void SetDelegate()
         {
             BelveTia.AsReader.CallBackReadTagData callBackReadTagData = new BelveTia.AsReader.CallBackReadTagData(CallBackReadTagData);
-            // The library hands on an error code; the form shows it as text, as part 002 does
-            // (0x80:NO_TAG_DETECTED), and appends it as is, so it ends in a line break.
+            // The library hands on an error code; the form shows it as text, as the eight-antenna tool
+            // does (0x80:NO_TAG_DETECTED), and appends it as is, so it ends in a line break.
             BelveTia.AsReader.CallBackErrorCode callBackErrorCode = new BelveTia.AsReader.CallBackErrorCode(
                 error => CallBackErrorString("0x" + Convert.ToString(error, 16) + ":" + (BelveTia.Types.ErrorCode)error + Environment.NewLine));
 
