@@ -3,6 +3,7 @@ using System.Threading;
 using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
+using static BelveTia.PR200RcpConstHandler;
 
 namespace BelveTia
 {
@@ -88,7 +89,7 @@ namespace BelveTia
         /// <returns>error code for this function</returns>
         public uint StopInventory()
         {
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x37, null)) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_STOP_AUTO_READ_EX, null)) == false)
             {
                 return 1;
             }
@@ -165,7 +166,7 @@ namespace BelveTia
                 {
                     PR200Handler.ReadTagMemEpc += epcData[i].ToString("X02");
                 }
-                if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x29, data.GetByteArray())) == false)
+                if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_READ_C_DT, data.GetByteArray())) == false)
                 {
                     return 1;
                 }
@@ -236,7 +237,7 @@ namespace BelveTia
                 {
                     PR200Handler.ReadTagMemEpc += epcData[i].ToString("X02");
                 }
-                if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x46, write_data.GetByteArray())) == false)
+                if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_WRIT_C_DT, write_data.GetByteArray())) == false)
                 {
                     return 1;
                 }
@@ -285,7 +286,7 @@ namespace BelveTia
                 dataVoid.Append(dataVoid1);
                 if (selectMask.Length != 0)
                     dataVoid.Append(selectMask);
-                if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x0C, dataVoid.GetByteArray())) == false)
+                if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_SET_C_SEL_PARM, dataVoid.GetByteArray())) == false)
                 {
                     return 1;
                 }
@@ -519,7 +520,7 @@ namespace BelveTia
                 data.Append(epcData);
                 data.Append(action_data);
 
-                if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x82, data.GetByteArray())) == false)
+                if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_LOCK_C, data.GetByteArray())) == false)
                 {
                     return 1;
                 }
@@ -568,7 +569,7 @@ namespace BelveTia
                 data.Append(kill_password);
                 data.Append(epc_len);
                 data.Append(epcData);
-                if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x65, data.GetByteArray())) == false)
+                if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_KILL_RECOM_C, data.GetByteArray())) == false)
                 {
                     return 1;
                 }
@@ -583,7 +584,7 @@ namespace BelveTia
         /// <returns>error code for this function</returns>
         public uint SetRegion(Types.RegionType region)
         {
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x07, new byte[] { (byte)region })) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_SET_REGION, new byte[] { (byte)region })) == false)
             {
                 return 1;//设置失败
             }
@@ -600,7 +601,7 @@ namespace BelveTia
             // Cleared first so that, if no reply arrives within the wait, the result is region 0
             // rather than a value left from an earlier call.
             PR200Handler.getregion = 0;//Clear received datas
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x06, null)) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_GET_REGION, null)) == false)
             {
                 return 1;
             }
@@ -658,7 +659,7 @@ namespace BelveTia
             float power = (float)Convert.ToDouble(txPower);
             // Power is sent in tenths, so 20 goes out as 200.
             data.Append((UInt16)(power * 10));
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x16, data.GetByteArray())) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_SET_MODULE_TX_PWR, data.GetByteArray())) == false)
             {
                 return 1;
             }
@@ -672,7 +673,7 @@ namespace BelveTia
         /// <returns>error code for this function</returns>
         public uint GetTxPower(ref UInt32 power)
         {
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x15, null)) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_GET_MODULE_TX_PWR, null)) == false)
             {
                 return 1;
             }
@@ -740,7 +741,7 @@ namespace BelveTia
                 // total.
                 data.Append((UInt16)(power * 10));
             }
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x19, data.GetByteArray())) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_SET_MULTI_PWR, data.GetByteArray())) == false)
             {
                 return 1;
             }
@@ -754,7 +755,7 @@ namespace BelveTia
         /// <returns>error code for this function</returns>
         public uint GetTxPower(ref UInt32 power_an1, ref UInt32 power_an2, ref UInt32 power_an3, ref UInt32 power_an4, ref UInt32 power_an5, ref UInt32 power_an6, ref UInt32 power_an7, ref UInt32 power_an8)
         {
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x18, null)) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_GET_MULTI_PWR, null)) == false)
             {
                 return 1;
             }
@@ -781,7 +782,7 @@ namespace BelveTia
         {
             Byte[] data = new Byte[1];
             data[0] = (Byte)session;
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x2F, data)) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_SET_SESSION, data)) == false)
             {
                 return 1;
             }
@@ -795,7 +796,7 @@ namespace BelveTia
         /// <returns>error code for this function</returns>
         public uint GetSession(ref Types.SessionType session)
         {
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x2E, null)) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_GET_SESSION, null)) == false)
             {
                 return 1;
             }
@@ -865,7 +866,7 @@ namespace BelveTia
             data[1] = 0x00;
             if (data[1] < 10)
                 data[1] *= 10;
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x12, data)) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_SET_CH, data)) == false)
             {
                 return 1;
             }
@@ -879,7 +880,7 @@ namespace BelveTia
         /// <returns>error code for this function</returns>
         public uint GetChannel(ref UInt32 channel)
         {
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x11, null)) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_GET_CH, null)) == false)
             {
                 return 1;
             }
@@ -901,7 +902,7 @@ namespace BelveTia
         /// <returns>error code for this function</returns>
         public uint SetQuery(Types.DRType dr, Types.MType m, Types.TRextType trext, Types.SelType sel, Types.SessionType session, Types.TargetABType target, Types.QType q)
         {
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x0E, pr200.BuildQryRcpPacket(dr, m, trext, sel, session, target, q))) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_SET_C_QRY_PARM, pr200.BuildQryRcpPacket(dr, m, trext, sel, session, target, q))) == false)
             {
                 return 1;
             }
@@ -921,7 +922,7 @@ namespace BelveTia
         /// <returns>error code for this function</returns>
         public uint GetQuery(ref Types.DRType dr, ref Types.MType m, ref Types.TRextType trext, ref Types.SelType sel, ref Types.SessionType session, ref Types.TargetABType target, ref Types.QType q)
         {
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x0D, null)) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_GET_C_QRY_PARM, null)) == false)
             {
                 return 1;
             }
@@ -949,7 +950,7 @@ namespace BelveTia
             data[1] = 0x04;
             data[2] = 0x07;
             data[3] = 0x02;
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x35, data)) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_SET_ANTICOL_MODE, data)) == false)
             {
                 return 1;
             }
@@ -963,7 +964,7 @@ namespace BelveTia
         /// <returns>error code for this function</returns>
         public uint GetAntiCollisionMode(ref Types.AntiCollisionMode anticollisionmode)
         {
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x34, null)) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_GET_ANTICOL_MODE, null)) == false)
             {
                 return 1;
             }
@@ -1022,7 +1023,7 @@ namespace BelveTia
             data.Append((UInt16)(time_an6));
             data.Append((UInt16)(time_an7));
             data.Append((UInt16)(time_an8));
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x1F, data.GetByteArray())) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_SET_MULTI_READTIME, data.GetByteArray())) == false)
             {
                 return 1;
             }
@@ -1036,7 +1037,7 @@ namespace BelveTia
         /// <returns>error code for this function</returns>
         public uint GetReadTime(ref UInt32 time_an1, ref UInt32 time_an2, ref UInt32 time_an3, ref UInt32 time_an4, ref UInt32 time_an5, ref UInt32 time_an6, ref UInt32 time_an7, ref UInt32 time_an8)
         {
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x1E, null)) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_GET_MULTI_READTIME, null)) == false)
             {
                 return 1;
             }
@@ -1404,7 +1405,7 @@ namespace BelveTia
                 data[4] = 0x01;
             }
 
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x33, data)) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_SET_MODULATION, data)) == false)
             {
                 return 1;//设置失败
             }
@@ -1417,7 +1418,7 @@ namespace BelveTia
         /// <returns>error code for this function</returns>
         public uint GetModulation(ref Types.ModulationMode modulationMode)
         {
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x32, null)) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_GET_MODULATION, null)) == false)
             {
                 return 1;
             }
@@ -1451,7 +1452,7 @@ namespace BelveTia
 
             // Re-reads the settings block so that every field except idle time is sent back
             // unchanged in the 0x14 command.
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x13, null)) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_GET_FH_LBT, null)) == false)
             {
                 return 1;
             }
@@ -1465,7 +1466,7 @@ namespace BelveTia
             data.Append((UInt16)(PR200Handler.FhMode));
             data.Append((UInt16)(PR200Handler.getlbt));
             data.Append((UInt16)(PR200Handler.CwMode));
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x14, data.GetByteArray())) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_SET_FH_LBT, data.GetByteArray())) == false)
             {
                 return 1;
             }
@@ -1487,7 +1488,7 @@ namespace BelveTia
         /// <returns>error code for this function</returns>
         public uint GetIdelTime(ref UInt32 idelTime)
         {
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x13, null)) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_GET_FH_LBT, null)) == false)
             {
                 return 1;
             }
@@ -1513,7 +1514,7 @@ namespace BelveTia
         {
             Byte[] data = new Byte[1] { 0x01 };
             // Command 0xD2 is sent with a single byte 0x01.
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0xD2, data)) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_UPDATE_FLASH, data)) == false)
             {
                 return false;
             }
@@ -1531,7 +1532,7 @@ namespace BelveTia
 
             data[0] = 0x00;
             data[1] = 0x00;
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByteByUpdate(0, 0xB1, data)) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByteByUpdate(RCP_MSG_CMD, RCP_CMD_SET_DOWNLOAD, data)) == false)
             {
                 return false;
             }
@@ -1607,7 +1608,7 @@ namespace BelveTia
         /// <returns>error code for this function</returns>
         public uint SetCWOn()
         {
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x17, new byte[] { 0x01 })) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_SET_CW, new byte[] { 0x01 })) == false)
             {
                 return 1;
             }
@@ -1620,7 +1621,7 @@ namespace BelveTia
         /// <returns>error code for this function</returns>
         public uint SetCWOff()
         {
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, 0x17, new byte[] { 0x00 })) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_SET_CW, new byte[] { 0x00 })) == false)
             {
                 return 1;
             }

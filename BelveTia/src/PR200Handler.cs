@@ -183,7 +183,7 @@ namespace BelveTia
             data.Append(mtime);
             data.Append(rc);
             data.Append(antMask);
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, RCP_CMD_START_AUTO_READ_MULTI, data.GetByteArray())) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_START_AUTO_READ_MULTI, data.GetByteArray())) == false)
             {
                 return 1;
             }
@@ -195,7 +195,7 @@ namespace BelveTia
         /// </summary>
         public void SetClearSelectMask()
         {
-            PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(0, RCP_CMD_SET_C_SEL_PARM, new byte[7]));
+            PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_SET_C_SEL_PARM, new byte[7]));
         }
 
         /// <summary>
