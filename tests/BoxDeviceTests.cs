@@ -65,7 +65,7 @@ namespace Tests
         public void FirmwareVersionIsTheReaders()
         {
             string version = "";
-            PR200RcpProtocolHandler.Instance.m_bRcpReceivedVersion = "";
+            PR200RcpProtocolHandler.Instance.m_strRcpReceivedVersion = "";
             Assert.Equal(0u, Device.GetFirmwareVersion(ref version));
             Assert.Equal("Reader stand-in firmware 1.0.0", version);
         }

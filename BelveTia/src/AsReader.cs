@@ -10,7 +10,7 @@ namespace BelveTia
     public class AsReader
     {
         PR200Handler pr200 = new PR200Handler();
-        Tools astool = new Tools();
+        Tools tools = new Tools();
         
         /// <summary>
         /// Connect with Virtual COM (USB/RS485)
@@ -19,7 +19,7 @@ namespace BelveTia
         /// <returns>error code for this function</returns>
         public uint ConnectWithVCP(string comPort)
         {
-            if (comPort.Contains("COM") == false || astool.IsNumberic(comPort.Substring(3)) == false)
+            if (comPort.Contains("COM") == false || tools.IsNumberic(comPort.Substring(3)) == false)
             {
                 return 1;
             }
@@ -45,7 +45,7 @@ namespace BelveTia
             // Splits the combined host:port string again. Only the first two parts are examined;
             // both must be valid.
             tcpList = tcpAddr.Split(new char[] { ':' });
-            if (IPAddress.TryParse(tcpList[0], out ip) == false || astool.IsNumberic(tcpList[1]) == false)
+            if (IPAddress.TryParse(tcpList[0], out ip) == false || tools.IsNumberic(tcpList[1]) == false)
             {
                 return 1;
             }
@@ -79,8 +79,7 @@ namespace BelveTia
         /// <returns>error code for this function</returns>
         public uint StartInventory(Boolean rssiEn, Byte mtnu, Byte mtime, UInt16 rc, Boolean an1, Boolean an2, Boolean an3, Boolean an4, Boolean an5, Boolean an6, Boolean an7, Boolean an8)
         {
-            uint test = pr200.AutoMulRead(rssiEn, mtnu, mtime, rc, an1, an2, an3, an4, an5, an6, an7, an8);
-            return test;
+            return pr200.AutoMulRead(rssiEn, mtnu, mtime, rc, an1, an2, an3, an4, an5, an6, an7, an8);
         }
 
         /// <summary>
@@ -137,12 +136,12 @@ namespace BelveTia
 
                 if (str.Length != 8)
                 {
-                    string xx = "";
+                    string padding = "";
                     for (uint i = 0; i < 8 - (str.Length); i++)
                     {
-                        xx += "0";
+                        padding += "0";
                     }
-                    str = xx + str;
+                    str = padding + str;
                 }
                 access_pwd = Tools.ArgStringHexToByte(str);
                 Tools data = new Tools();
@@ -157,7 +156,7 @@ namespace BelveTia
                 }
                 data.Append(mem_bank);
                 data.Append(startadd);
-                data.Append(dlen);;
+                data.Append(dlen);
 
                 // The hex EPC of the target tag is stored before sending, so it is already set
                 // when the reply is handled. For example, bytes 0x30 0x0A become "300A".
@@ -205,12 +204,12 @@ namespace BelveTia
 
                 if (str.Length != 8)
                 {
-                    string xx = "";
+                    string padding = "";
                     for (uint i = 0; i < 8 - (str.Length); i++)
                     {
-                        xx += "0";
+                        padding += "0";
                     }
-                    str = xx + str;
+                    str = padding + str;
                 }
                 access_pwd = Tools.ArgStringHexToByte(str);
                 epcdatalen = (UInt16)(epcData.Length);
@@ -264,29 +263,29 @@ namespace BelveTia
             else
             {
                 UInt16 maskBlock = (UInt16)(selectMask.Length / 2);
-                Tools dataVoid = new Tools();
-                byte[] dataVoid1 = new byte[7];
+                Tools data = new Tools();
+                byte[] header = new byte[7];
                 // Packs the select header byte as target in bits 5 and up, action in bits 3 and 4,
                 // and memBank in the low bits. For example, target 1, action 2, memBank 1 gives 32
                 // + 16 + 1 = 0x31.
-                dataVoid1[0] = (byte)((((int)target) << 5) + (((int)action) << 3) + (int)memBank);
-                dataVoid1[1] = 0x00;
+                header[0] = (byte)((((int)target) << 5) + (((int)action) << 3) + (int)memBank);
+                header[1] = 0x00;
 
-                dataVoid1[2] = 0x00;
-                dataVoid1[3] = 0x00;
+                header[2] = 0x00;
+                header[3] = 0x00;
                 // The word address is turned into a bit address at 16 bits per word, so word 2
                 // becomes 0x20. The result is cast to a byte, so addresses of 16 words or more
                 // wrap.
-                dataVoid1[4] = (byte)(startAddressWord * 0x10);
+                header[4] = (byte)(startAddressWord * 0x10);
                 // The mask length is sent in bits. A 4-byte mask is 2 words, which is 0x20 bits.
                 // The 15-word limit above keeps this within one byte (240 bits).
-                dataVoid1[5] = (byte)(maskBlock * 0x10);
-                dataVoid1[6] = 0x00;
+                header[5] = (byte)(maskBlock * 0x10);
+                header[6] = 0x00;
 
-                dataVoid.Append(dataVoid1);
+                data.Append(header);
                 if (selectMask.Length != 0)
-                    dataVoid.Append(selectMask);
-                if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_SET_C_SEL_PARM, dataVoid.GetByteArray())) == false)
+                    data.Append(selectMask);
+                if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketByte(RCP_MSG_CMD, RCP_CMD_SET_C_SEL_PARM, data.GetByteArray())) == false)
                 {
                     return 1;
                 }
@@ -494,23 +493,23 @@ namespace BelveTia
 
                 if (access_pwd_str.Length != 8)
                 {
-                    string xx = "";
+                    string padding = "";
                     for (uint i = 0; i < 8 - (access_pwd_str.Length); i++)
                     {
-                        xx += "0";
+                        padding += "0";
                     }
-                    access_pwd_str = xx + access_pwd_str;
+                    access_pwd_str = padding + access_pwd_str;
                 }
                 // The 20 used bits are sent as six hex digits, so the string is left-padded to 6.
                 // For example, 0x4010 becomes "004010", which is three bytes: 00 40 10.
                 if (action_str.Length != 6)
                 {
-                    string xx = "";
+                    string padding = "";
                     for (uint i = 0; i < 6 - (action_str.Length); i++)
                     {
-                        xx += "0";
+                        padding += "0";
                     }
-                    action_str = xx + action_str;
+                    action_str = padding + action_str;
                 }
                 access_pwd = Tools.ArgStringHexToByte(access_pwd_str);
                 action_data = Tools.ArgStringHexToByte(action_str);
@@ -554,12 +553,12 @@ namespace BelveTia
                 // password.
                 if (kill_password_str.Length != 8)
                 {
-                    string xx = "";
+                    string padding = "";
                     for (uint i = 0; i < 8 - (kill_password_str.Length); i++)
                     {
-                        xx += "0";
+                        padding += "0";
                     }
-                    kill_password_str = xx + kill_password_str;
+                    kill_password_str = padding + kill_password_str;
                 }
                 kill_password = Tools.ArgStringHexToByte(kill_password_str);
                 if (kill_password == null)
@@ -1057,23 +1056,22 @@ namespace BelveTia
         {
             // Device details are fetched over UDP on port 50001. Entries 0 to 6 of the reply fill
             // the fields in the order MAC, version, status, IP, gateway, subnet mask and DNS.
-            SioUDP phyc = new SioUDP(50001);
-            string[] xx = new string[7];
-            xx = phyc.Getinformation();
-            deviceInformation.macAddress = xx[0];
-            deviceInformation.version = xx[1];
-            deviceInformation.status = xx[2];
-            deviceInformation.ipAddress = xx[3];
-            deviceInformation.gateWay = xx[4];
-            deviceInformation.subnetMask = xx[5];
-            deviceInformation.dns = xx[6];
+            SioUDP udpSearch = new SioUDP(50001);
+            string[] information = udpSearch.Getinformation();
+            deviceInformation.macAddress = information[0];
+            deviceInformation.version = information[1];
+            deviceInformation.status = information[2];
+            deviceInformation.ipAddress = information[3];
+            deviceInformation.gateWay = information[4];
+            deviceInformation.subnetMask = information[5];
+            deviceInformation.dns = information[6];
 
         }
         
         public void GetDeviceIPInformation(ref List<string> ipList)
         {
-            SioUDP phyc = new SioUDP(50001);
-            ipList = phyc.GetDeviceIPList();
+            SioUDP udpSearch = new SioUDP(50001);
+            ipList = udpSearch.GetDeviceIPList();
         }
         
         public bool SetStaticIP(string ip, string subnet, string gateway, string dnsServer)
@@ -1097,25 +1095,24 @@ namespace BelveTia
                 return false;
             }
 
-            SioUDP phyc = new SioUDP(50001);
-            DeviceInformation infor;
-            string[] xx = new string[9];
+            SioUDP udpSearch = new SioUDP(50001);
+            DeviceInformation device;
             // The current record is read first so that the MAC, version, status and password
             // (entry 8) are sent back unchanged. The reply must therefore have at least 9 entries.
-            xx = phyc.Getinformation();
-            infor.macAddress = xx[0];
-            infor.version = xx[1];
-            infor.status = xx[2];
-            infor.ipAddress = ip;
-            infor.gateWay = gateway;
-            infor.subnetMask = subnet;
-            infor.dns = dnsServer;
+            string[] information = udpSearch.Getinformation();
+            device.macAddress = information[0];
+            device.version = information[1];
+            device.status = information[2];
+            device.ipAddress = ip;
+            device.gateWay = gateway;
+            device.subnetMask = subnet;
+            device.dns = dnsServer;
             // "0" turns DHCP off so that the static addresses above take effect.
-            infor.dhcp = "0";
-            infor.password = xx[8];
-            SioUDP sendP31NSearch = new SioUDP(50001);
+            device.dhcp = "0";
+            device.password = information[8];
+            SioUDP udpSend = new SioUDP(50001);
             
-            if (sendP31NSearch.setRemoteDevice(infor) == true)
+            if (udpSend.setRemoteDevice(device) == true)
             {
                 Console.WriteLine("set success");
                 return true;
@@ -1129,23 +1126,22 @@ namespace BelveTia
         
         public bool SetDHCP()
         {
-            SioUDP phyc = new SioUDP(50001);
-            DeviceInformation infor;
-            string[] xx = new string[9];
-            xx = phyc.Getinformation();
-            infor.macAddress = xx[0];
-            infor.version = xx[1];
-            infor.status = xx[2];
-            infor.ipAddress = xx[3];
-            infor.gateWay = xx[4];
-            infor.subnetMask = xx[5];
-            infor.dns = xx[6];
+            SioUDP udpSearch = new SioUDP(50001);
+            DeviceInformation device;
+            string[] information = udpSearch.Getinformation();
+            device.macAddress = information[0];
+            device.version = information[1];
+            device.status = information[2];
+            device.ipAddress = information[3];
+            device.gateWay = information[4];
+            device.subnetMask = information[5];
+            device.dns = information[6];
             // "1" turns DHCP on. The current addresses are passed through as they are.
-            infor.dhcp = "1";
-            infor.password = xx[8];
-            SioUDP sendP31NSearch = new SioUDP(50001);
+            device.dhcp = "1";
+            device.password = information[8];
+            SioUDP udpSend = new SioUDP(50001);
 
-            if (sendP31NSearch.setRemoteDevice(infor) == true)
+            if (udpSend.setRemoteDevice(device) == true)
             {
                 Console.WriteLine("set success");
                 return true;
@@ -1178,23 +1174,22 @@ namespace BelveTia
         /// <returns>error code for this function</returns>
         public bool ResetEthernetDevice()
         {
-            SioUDP phyc = new SioUDP(50001);
-            DeviceInformation infor;
-            string[] xx = new string[9];
-            xx = phyc.Getinformation();
-            infor.macAddress = xx[0];
-            infor.version = xx[1];
-            infor.status = xx[2];
-            infor.ipAddress = xx[3];
-            infor.gateWay = xx[4];
-            infor.subnetMask = xx[5];
-            infor.dns = xx[6];
+            SioUDP udpSearch = new SioUDP(50001);
+            DeviceInformation device;
+            string[] information = udpSearch.Getinformation();
+            device.macAddress = information[0];
+            device.version = information[1];
+            device.status = information[2];
+            device.ipAddress = information[3];
+            device.gateWay = information[4];
+            device.subnetMask = information[5];
+            device.dns = information[6];
             // The reset request carries the current record with DHCP set to "1".
-            infor.dhcp = "1";
-            infor.password = xx[8];
-            SioUDP sendP31NSearch = new SioUDP(50001);
+            device.dhcp = "1";
+            device.password = information[8];
+            SioUDP udpSend = new SioUDP(50001);
             
-            if (sendP31NSearch.resetRemoteDevice(infor) == true)
+            if (udpSend.resetRemoteDevice(device) == true)
             {
                 Console.WriteLine("set success");
                 // Waits 3 seconds after a successful reset before returning.
@@ -1561,16 +1556,16 @@ namespace BelveTia
             // than 6 pairs makes the array size negative, which throws.
             Int32 len = data.Length - 6;
             Byte[] length = new Byte[2];
-            Byte[] romDate = new Byte[len];
+            Byte[] romData = new Byte[len];
 
-            length[0] = (Byte)Convert.ToByte("0x" + data[1], 16);
-            length[1] = (Byte)Convert.ToByte("0x" + data[2], 16);
+            length[0] = Convert.ToByte("0x" + data[1], 16);
+            length[1] = Convert.ToByte("0x" + data[2], 16);
             for (int j = 0; j < len; j++)
             {
-                romDate[j] = (Byte)Convert.ToByte("0x" + data[4 + j], 16);
+                romData[j] = Convert.ToByte("0x" + data[4 + j], 16);
             }
 
-            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketBytesByUpdate(0x57, length, romDate)) == false)
+            if (PR200RcpProtocolHandler.Instance.SendBytePkt(PR200RcpProtocolHandler.Instance.BuildCmdPacketBytesByUpdate(0x57, length, romData)) == false)
             {
                 return false;
             }
@@ -1599,7 +1594,7 @@ namespace BelveTia
 
             // Returns the version string the handler took from the reply that SendBytePkt waited
             // for; with no reply, the empty string above.
-            return PR200RcpProtocolHandler.Instance.m_bRcpReceivedVersion;
+            return PR200RcpProtocolHandler.Instance.m_strRcpReceivedVersion;
         }
 
         /// <summary>

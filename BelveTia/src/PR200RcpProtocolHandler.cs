@@ -225,7 +225,7 @@ namespace BelveTia
         // Volatile: SendBytePktNoMsg polls it while the receive thread sets it.
         public volatile bool m_bRcpReceivedPacket = false;
         public bool m_bRcpReceivedPacketCrcError = false;
-        public String m_bRcpReceivedVersion = String.Empty;
+        public String m_strRcpReceivedVersion = String.Empty;
         public bool m_bRcpReceivedUpdateFirmwareCrcError = false;
 
         Tools m_oByteRxPkt = new Tools();
@@ -380,7 +380,7 @@ namespace BelveTia
 
             for (position = 0; position < m_oByteRxPkt.Length; position++)
             {
-                if (m_oByteRxPkt.GetAt(position) == (byte)PREAMBLE)
+                if (m_oByteRxPkt.GetAt(position) == PREAMBLE)
                     break;
             }
 
@@ -419,13 +419,13 @@ namespace BelveTia
                                 m_bRcpReceivedUpdateFirmwareCrcError = true;
                             }
 
-                            int tagSize = oRxPkt.GetByteArray()[4];
-                            if (tagSize > 20)
+                            int payloadLength = oRxPkt.GetByteArray()[4];
+                            if (payloadLength > 20)
                             {
-                                byte[] data = new byte[tagSize];
-                                for (int i = 0; i < tagSize; i++)
+                                byte[] data = new byte[payloadLength];
+                                for (int i = 0; i < payloadLength; i++)
                                     data[i] = oRxPkt.GetByteArray()[i + 5];
-                                m_bRcpReceivedVersion = ConvertAscII2String(data);
+                                m_strRcpReceivedVersion = ConvertAscII2String(data);
                             }
                         }
                         // Raised only now, so that a waiting sender sees this packet's CRC result
@@ -462,7 +462,7 @@ namespace BelveTia
 
         public Boolean ParseRxData(Tools bb)
         {
-            byte nMsg = (byte)(bb.GetAt(1));
+            byte nMsg = bb.GetAt(1);
             switch (nMsg)
             {
                 case RCP_MSG_RSP:

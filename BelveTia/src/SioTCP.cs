@@ -16,7 +16,7 @@ namespace BelveTia
         private string Tcp_Address = "";
         private int Tcp_Port = 5000;
 
-        Thread m_threadInventory = null;
+        Thread m_threadReceive = null;
 
         public bool IsOpened()
         {
@@ -78,10 +78,10 @@ namespace BelveTia
                 System.Console.WriteLine("连接服务器成功");
                 this.bConnected = true;
 
-                if (m_threadInventory == null)
-                    m_threadInventory = new Thread(new ThreadStart(Thread_TCP_Reveive));
+                if (m_threadReceive == null)
+                    m_threadReceive = new Thread(new ThreadStart(Thread_TCP_Receive));
 
-                m_threadInventory.Start();
+                m_threadReceive.Start();
                 return true;
             }
         }
@@ -106,7 +106,7 @@ namespace BelveTia
             Tcp_Client.Close();
             Tcp_NetworkStream = null;
             Tcp_Client = null;
-            m_threadInventory = null;
+            m_threadReceive = null;
             this.bConnected = false;
         }
 
@@ -138,9 +138,9 @@ namespace BelveTia
             }
         }
 
-        public void Thread_TCP_Reveive()
+        public void Thread_TCP_Receive()
         {
-            ushort Tcp_ReadByeLength = 0;
+            ushort Tcp_ReadByteLength = 0;
 
             while (this.bConnected)
             {
@@ -148,14 +148,14 @@ namespace BelveTia
 
                 try
                 {
-                    Tcp_ReadByeLength = (ushort)Tcp_NetworkStream.Read(received_data, 0, 256);
+                    Tcp_ReadByteLength = (ushort)Tcp_NetworkStream.Read(received_data, 0, 256);
                     // Zero bytes: the peer closed the connection, and every later read gives zero.
-                    if (Tcp_ReadByeLength == 0)
+                    if (Tcp_ReadByteLength == 0)
                         break;
 
                     //위에 버퍼 통쨰로 가져가기엔 데이터길이가 너무 길어 인식을 못하기 때문에 탐색을 거쳐 데이터를 잘라낸다.
-                    byte[] received_packet = new byte[Tcp_ReadByeLength];
-                    Array.Copy(received_data, received_packet, Tcp_ReadByeLength);
+                    byte[] received_packet = new byte[Tcp_ReadByteLength];
+                    Array.Copy(received_data, received_packet, Tcp_ReadByteLength);
 
                     if (DataReceived != null)
                         DataReceived(this, new byteEventArg(received_packet));
@@ -163,7 +163,7 @@ namespace BelveTia
                 catch
                 {
                     // The read failed, so the connection is gone.
-                    Tcp_ReadByeLength = 0;
+                    Tcp_ReadByteLength = 0;
                     break;
                 }
             }

@@ -117,14 +117,11 @@ namespace BelveTia
 
             Send(t.GetByteArray());
 
-            IPEndPoint rp = new IPEndPoint(IPAddress.Any, m_port);
-
             udpClient.Client.ReceiveTimeout = TIMEOUT;
             int t1 = Environment.TickCount;
             int t2 = t1 + TIMEOUT;
             byte[] received = null;
 
-            List<RemoteDevice> l = new List<RemoteDevice>();
             while (t1 < t2)
             {
                 try
@@ -217,14 +214,12 @@ namespace BelveTia
 
             Send(t.GetByteArray());
 
-            IPEndPoint rp = new IPEndPoint(IPAddress.Any, m_port);
-
             udpClient.Client.ReceiveTimeout = TIMEOUT;
             int t1 = Environment.TickCount;
             int t2 = t1 + TIMEOUT;
             byte[] received = null;
 
-            List<RemoteDevice> l = new List<RemoteDevice>();
+            List<RemoteDevice> devices = new List<RemoteDevice>();
             while (t1 < t2)
             {
                 try
@@ -275,7 +270,7 @@ namespace BelveTia
                                 case "DS": remoteDevice.dns = kubun[i].Replace("DS", ""); break;
                             }
                         }
-                        l.Add(remoteDevice);
+                        devices.Add(remoteDevice);
                     }
                 }
                 catch (System.Exception ex)
@@ -286,7 +281,7 @@ namespace BelveTia
                 t1 = Environment.TickCount;
             }
             udpClient.Close();
-            return l.ToArray();
+            return devices.ToArray();
         }
 
         public string[] Getinformation()         //为显示设备信息添加的
@@ -340,14 +335,11 @@ namespace BelveTia
 
             Send(t.GetByteArray());
 
-            IPEndPoint rp = new IPEndPoint(IPAddress.Any, m_port);
-
             udpClient.Client.ReceiveTimeout = TIMEOUT;
             int t1 = Environment.TickCount;
             int t2 = t1 + TIMEOUT;
             byte[] received = null;
 
-            List<RemoteDevice> l = new List<RemoteDevice>();
             while (t1 < t2)
             {
                 try
