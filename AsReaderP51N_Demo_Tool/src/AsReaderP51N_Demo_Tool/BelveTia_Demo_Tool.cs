@@ -390,7 +390,7 @@ namespace AsReaderP51N_Demo_Tool
 
         }
 
-        private void button7_Click(object sender, EventArgs e)
+        private void butKill_Click(object sender, EventArgs e)
         {
             string tidData = this.txtSelectedTag.Text.Replace(" ", "").Replace("0x", "");
             byte[] tiddata = new byte[0];
@@ -691,7 +691,7 @@ namespace AsReaderP51N_Demo_Tool
             
         }
 
-        private void AsReaderBoxP31N_Demo_Tool_Load(object sender, EventArgs e)
+        private void BelveTia_Demo_Tool_Load(object sender, EventArgs e)
         {
             initForms();
             ControlsEnabled();
@@ -2980,7 +2980,7 @@ namespace AsReaderP51N_Demo_Tool
             this.butKill.TabIndex = 6;
             this.butKill.Text = "Kill";
             this.butKill.UseVisualStyleBackColor = true;
-            this.butKill.Click += new System.EventHandler(this.button7_Click);
+            this.butKill.Click += new System.EventHandler(this.butKill_Click);
             // 
             // label12
             // 
@@ -3713,7 +3713,7 @@ namespace AsReaderP51N_Demo_Tool
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "BelveTia_Demo_Tool 2.0.1";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BelveTia_Demo_Tool_FormClosing);
-            this.Load += new System.EventHandler(this.AsReaderBoxP31N_Demo_Tool_Load);
+            this.Load += new System.EventHandler(this.BelveTia_Demo_Tool_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.tabControl1.ResumeLayout(false);

@@ -13,7 +13,6 @@ namespace AsReaderP51N_Demo_Tool
     {
       Application.EnableVisualStyles();
       Application.SetCompatibleTextRenderingDefault(false);
-      // The form class is named for P31N, while the namespace and this tool are named P51N.
       Application.Run(new BelveTia_Demo_Tool());
     }
   }
