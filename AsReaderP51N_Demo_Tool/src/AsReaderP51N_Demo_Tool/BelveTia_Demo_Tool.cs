@@ -97,8 +97,8 @@ namespace AsReaderP51N_Demo_Tool
                 ComPort.Enabled = true;
                 txtBaudRate.Enabled = true;
                 Connect.Enabled = true;
-                button5.Enabled = true;
-                button2.Enabled = false;
+                btnTCPConnect.Enabled = true;
+                btnVcpDisconnect.Enabled = false;
                 isConnected = false;
             }
             ControlsEnabled();
@@ -153,12 +153,12 @@ namespace AsReaderP51N_Demo_Tool
             {
                 this.BeginInvoke((Action)(() =>
                 {
-                    button1_Click_1(button1, e);
+                    btnGetSdkVersion_Click(btnGetSdkVersion, e);
                 }));
                 System.Threading.Thread.Sleep(200);
                 this.BeginInvoke((Action)(() =>
                 {
-                    button6_Click(null, null);
+                    btnGetFwVersion_Click(null, null);
                 }));
             });
             
@@ -317,7 +317,7 @@ namespace AsReaderP51N_Demo_Tool
         /// <summary>
         /// tcp connect process task
         /// </summary>
-        private void button5_Click(object sender, EventArgs e)
+        private void btnTcpConnect_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
             UInt32 rt;
@@ -328,7 +328,7 @@ namespace AsReaderP51N_Demo_Tool
             }
             else
             {
-                button5.Enabled = false;
+                btnTCPConnect.Enabled = false;
                 // The port comes from a read-only field that defaults to 5000.
                 rt = Device.ConnectWithTcp(cmbTCPIPAddr.Text, TcpPort.Text);
                 if (rt == 0)
@@ -341,20 +341,20 @@ namespace AsReaderP51N_Demo_Tool
                     {
                         this.BeginInvoke((Action)(() =>
                         {
-                            button1_Click_1(button1, e);
+                            btnGetSdkVersion_Click(btnGetSdkVersion, e);
                         }));
                     });
                 }
                 // A result of 1 re-enables the connect button so the user can retry.
                 if (rt == 1)
                 {
-                    button5.Enabled = true;
+                    btnTCPConnect.Enabled = true;
                     Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Connect with TCP failed." + Environment.NewLine);
                     Devmes.ScrollToCaret();
                 }
                 else if (rt == 0 && getRegionErr && getSessionErr && getCollisionErr && getPowerErr && getReadTimeErr && getIdleTimeErr)
                 {
-                    button5.Enabled = true;
+                    btnTCPConnect.Enabled = true;
                     Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Connect with TCP failed." + Environment.NewLine);
                     Devmes.ScrollToCaret();
                     if (rt == 0)
@@ -625,7 +625,7 @@ namespace AsReaderP51N_Demo_Tool
                     System.Threading.Thread.Sleep(200);
                     this.BeginInvoke((Action)(() =>
                     {
-                        btnGetIdleTime_Click(button11, e);
+                        btnGetIdleTime_Click(btnGetIdleTime, e);
                     }));
                     System.Threading.Thread.Sleep(200);
                     this.BeginInvoke((Action)(() =>
@@ -942,8 +942,8 @@ namespace AsReaderP51N_Demo_Tool
             groupBox4.Enabled = isConnected;
             LockTag.Enabled = isConnected;
             Connect.Enabled = !isConnected;
-            button2.Enabled = isConnected && connType == "VCP";
-            button5.Enabled = !isConnected;
+            btnVcpDisconnect.Enabled = isConnected && connType == "VCP";
+            btnTCPConnect.Enabled = !isConnected;
             btnTCPDiscon.Enabled = isConnected && connType == "TCP";
             ComPort.Enabled = !isConnected;
             txtBaudRate.Enabled = !isConnected;
@@ -1223,7 +1223,7 @@ namespace AsReaderP51N_Demo_Tool
             }
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void btnGetSdkVersion_Click(object sender, EventArgs e)
         {
             String sdk_version = "";
             Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Get SDK Version " + Environment.NewLine);
@@ -1320,7 +1320,7 @@ namespace AsReaderP51N_Demo_Tool
 
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void btnDefaultSetting_Click(object sender, EventArgs e)
         {
             RegionType region = (RegionType)this.cmbRegion.SelectedValue;
             string maxpower = Device.getMaxPowerByRegion(region);
@@ -1350,7 +1350,7 @@ namespace AsReaderP51N_Demo_Tool
                 System.Threading.Thread.Sleep(200);
                 this.BeginInvoke((Action)(() =>
                 {
-                    btnSetIdleTime_Click(button8, e);
+                    btnSetIdleTime_Click(btnSetIdleTime, e);
                 }));
                 System.Threading.Thread.Sleep(200);
                 this.BeginInvoke((Action)(() =>
@@ -1379,7 +1379,7 @@ namespace AsReaderP51N_Demo_Tool
                 System.Threading.Thread.Sleep(200);
                 this.BeginInvoke((Action)(() =>
                 {
-                    btnGetIdleTime_Click(button11, e);
+                    btnGetIdleTime_Click(btnGetIdleTime, e);
                 }));
                 System.Threading.Thread.Sleep(200);
                 this.BeginInvoke((Action)(() =>
@@ -1413,13 +1413,13 @@ namespace AsReaderP51N_Demo_Tool
             }
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void btnFirmwareUpdate_Click(object sender, EventArgs e)
         {
             global::BelveTia_Demo_Tool.frmFirmwareUpdate frm = new global::BelveTia_Demo_Tool.frmFirmwareUpdate();
             frm.ShowDialog();
         }
 
-        private void button6_Click(object sender, EventArgs e)
+        private void btnGetFwVersion_Click(object sender, EventArgs e)
         {
             string fwversion = Device.GetFWVersion();
             if (!string.IsNullOrEmpty(fwversion))
@@ -1433,7 +1433,7 @@ namespace AsReaderP51N_Demo_Tool
                 // is never reset, so once it reaches 5, later empty results are not retried.
                 button_num++;
                 if (button_num < 5)
-                { this.button6_Click(null, null); }
+                { this.btnGetFwVersion_Click(null, null); }
                 else
                     Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Get Firmware Version " + Environment.NewLine);
             }
@@ -1456,23 +1456,23 @@ namespace AsReaderP51N_Demo_Tool
             this.label13 = new System.Windows.Forms.Label();
             this.label9 = new System.Windows.Forms.Label();
             this.ComPort = new System.Windows.Forms.ComboBox();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btnVcpDisconnect = new System.Windows.Forms.Button();
             this.Connect = new System.Windows.Forms.Button();
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.groupBox8 = new System.Windows.Forms.GroupBox();
             this.label50 = new System.Windows.Forms.Label();
             this.label46 = new System.Windows.Forms.Label();
-            this.button6 = new System.Windows.Forms.Button();
-            this.button4 = new System.Windows.Forms.Button();
+            this.btnGetFwVersion = new System.Windows.Forms.Button();
+            this.btnFirmwareUpdate = new System.Windows.Forms.Button();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
-            this.button3 = new System.Windows.Forms.Button();
+            this.btnDefaultSetting = new System.Windows.Forms.Button();
             this.gbSetGet = new System.Windows.Forms.GroupBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnGetSdkVersion = new System.Windows.Forms.Button();
             this.tx_sdkversion = new System.Windows.Forms.TextBox();
             this.cmbRegion = new System.Windows.Forms.ComboBox();
             this.btnGetRegion = new System.Windows.Forms.Button();
-            this.button14 = new System.Windows.Forms.Button();
+            this.btnSetRegion = new System.Windows.Forms.Button();
             this.cmbCollision = new System.Windows.Forms.ComboBox();
             this.btnGetCollision = new System.Windows.Forms.Button();
             this.btnSetCollision = new System.Windows.Forms.Button();
@@ -1520,10 +1520,10 @@ namespace AsReaderP51N_Demo_Tool
             this.txtPower1 = new System.Windows.Forms.TextBox();
             this.SetPower = new System.Windows.Forms.Button();
             this.GetPower = new System.Windows.Forms.Button();
-            this.button8 = new System.Windows.Forms.Button();
+            this.btnSetIdleTime = new System.Windows.Forms.Button();
             this.txtIdelTime = new System.Windows.Forms.TextBox();
             this.label39 = new System.Windows.Forms.Label();
-            this.button11 = new System.Windows.Forms.Button();
+            this.btnGetIdleTime = new System.Windows.Forms.Button();
             this.tabPage3 = new System.Windows.Forms.TabPage();
             this.gbTypes = new System.Windows.Forms.GroupBox();
             this.SELSERVED = new System.Windows.Forms.RadioButton();
@@ -1584,7 +1584,7 @@ namespace AsReaderP51N_Demo_Tool
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.cmbTCPIPAddr = new System.Windows.Forms.ComboBox();
             this.btnTCPDiscon = new System.Windows.Forms.Button();
-            this.button5 = new System.Windows.Forms.Button();
+            this.btnTCPConnect = new System.Windows.Forms.Button();
             this.label2 = new System.Windows.Forms.Label();
             this.TcpPort = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
@@ -1675,7 +1675,7 @@ namespace AsReaderP51N_Demo_Tool
             this.groupBox1.Controls.Add(this.label13);
             this.groupBox1.Controls.Add(this.label9);
             this.groupBox1.Controls.Add(this.ComPort);
-            this.groupBox1.Controls.Add(this.button2);
+            this.groupBox1.Controls.Add(this.btnVcpDisconnect);
             this.groupBox1.Controls.Add(this.Connect);
             this.groupBox1.Location = new System.Drawing.Point(12, 7);
             this.groupBox1.Name = "groupBox1";
@@ -1723,15 +1723,15 @@ namespace AsReaderP51N_Demo_Tool
             this.ComPort.TabIndex = 4;
             this.ComPort.TabStop = false;
             // 
-            // button2
+            // btnVcpDisconnect
             // 
-            this.button2.Location = new System.Drawing.Point(514, 14);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(75, 23);
-            this.button2.TabIndex = 1;
-            this.button2.Text = "DisConnect";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.btnVcpDisconnect_Click);
+            this.btnVcpDisconnect.Location = new System.Drawing.Point(514, 14);
+            this.btnVcpDisconnect.Name = "btnVcpDisconnect";
+            this.btnVcpDisconnect.Size = new System.Drawing.Size(75, 23);
+            this.btnVcpDisconnect.TabIndex = 1;
+            this.btnVcpDisconnect.Text = "DisConnect";
+            this.btnVcpDisconnect.UseVisualStyleBackColor = true;
+            this.btnVcpDisconnect.Click += new System.EventHandler(this.btnVcpDisconnect_Click);
             // 
             // Connect
             // 
@@ -1772,8 +1772,8 @@ namespace AsReaderP51N_Demo_Tool
             // 
             this.groupBox8.Controls.Add(this.label50);
             this.groupBox8.Controls.Add(this.label46);
-            this.groupBox8.Controls.Add(this.button6);
-            this.groupBox8.Controls.Add(this.button4);
+            this.groupBox8.Controls.Add(this.btnGetFwVersion);
+            this.groupBox8.Controls.Add(this.btnFirmwareUpdate);
             this.groupBox8.Location = new System.Drawing.Point(6, 361);
             this.groupBox8.Name = "groupBox8";
             this.groupBox8.Size = new System.Drawing.Size(448, 69);
@@ -1799,29 +1799,29 @@ namespace AsReaderP51N_Demo_Tool
             this.label46.TabIndex = 25;
             this.label46.Text = "Firmware Version:";
             // 
-            // button6
+            // btnGetFwVersion
             // 
-            this.button6.Location = new System.Drawing.Point(129, 17);
-            this.button6.Name = "button6";
-            this.button6.Size = new System.Drawing.Size(113, 23);
-            this.button6.TabIndex = 22;
-            this.button6.Text = "Get FW Version";
-            this.button6.UseVisualStyleBackColor = true;
-            this.button6.Click += new System.EventHandler(this.button6_Click);
+            this.btnGetFwVersion.Location = new System.Drawing.Point(129, 17);
+            this.btnGetFwVersion.Name = "btnGetFwVersion";
+            this.btnGetFwVersion.Size = new System.Drawing.Size(113, 23);
+            this.btnGetFwVersion.TabIndex = 22;
+            this.btnGetFwVersion.Text = "Get FW Version";
+            this.btnGetFwVersion.UseVisualStyleBackColor = true;
+            this.btnGetFwVersion.Click += new System.EventHandler(this.btnGetFwVersion_Click);
             // 
-            // button4
+            // btnFirmwareUpdate
             // 
-            this.button4.Location = new System.Drawing.Point(12, 17);
-            this.button4.Name = "button4";
-            this.button4.Size = new System.Drawing.Size(111, 23);
-            this.button4.TabIndex = 21;
-            this.button4.Text = "Firmware Update";
-            this.button4.UseVisualStyleBackColor = true;
-            this.button4.Click += new System.EventHandler(this.button4_Click);
+            this.btnFirmwareUpdate.Location = new System.Drawing.Point(12, 17);
+            this.btnFirmwareUpdate.Name = "btnFirmwareUpdate";
+            this.btnFirmwareUpdate.Size = new System.Drawing.Size(111, 23);
+            this.btnFirmwareUpdate.TabIndex = 21;
+            this.btnFirmwareUpdate.Text = "Firmware Update";
+            this.btnFirmwareUpdate.UseVisualStyleBackColor = true;
+            this.btnFirmwareUpdate.Click += new System.EventHandler(this.btnFirmwareUpdate_Click);
             // 
             // groupBox6
             // 
-            this.groupBox6.Controls.Add(this.button3);
+            this.groupBox6.Controls.Add(this.btnDefaultSetting);
             this.groupBox6.Location = new System.Drawing.Point(229, 310);
             this.groupBox6.Name = "groupBox6";
             this.groupBox6.Size = new System.Drawing.Size(225, 45);
@@ -1830,23 +1830,23 @@ namespace AsReaderP51N_Demo_Tool
             this.groupBox6.Text = "Default Setting";
             this.groupBox6.Enter += new System.EventHandler(this.groupBox6_Enter);
             // 
-            // button3
+            // btnDefaultSetting
             // 
-            this.button3.Location = new System.Drawing.Point(12, 15);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(111, 23);
-            this.button3.TabIndex = 21;
-            this.button3.Text = "Default Setting";
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.btnDefaultSetting.Location = new System.Drawing.Point(12, 15);
+            this.btnDefaultSetting.Name = "btnDefaultSetting";
+            this.btnDefaultSetting.Size = new System.Drawing.Size(111, 23);
+            this.btnDefaultSetting.TabIndex = 21;
+            this.btnDefaultSetting.Text = "Default Setting";
+            this.btnDefaultSetting.UseVisualStyleBackColor = true;
+            this.btnDefaultSetting.Click += new System.EventHandler(this.btnDefaultSetting_Click);
             // 
             // gbSetGet
             // 
-            this.gbSetGet.Controls.Add(this.button1);
+            this.gbSetGet.Controls.Add(this.btnGetSdkVersion);
             this.gbSetGet.Controls.Add(this.tx_sdkversion);
             this.gbSetGet.Controls.Add(this.cmbRegion);
             this.gbSetGet.Controls.Add(this.btnGetRegion);
-            this.gbSetGet.Controls.Add(this.button14);
+            this.gbSetGet.Controls.Add(this.btnSetRegion);
             this.gbSetGet.Controls.Add(this.cmbCollision);
             this.gbSetGet.Controls.Add(this.btnGetCollision);
             this.gbSetGet.Controls.Add(this.btnSetCollision);
@@ -1863,15 +1863,15 @@ namespace AsReaderP51N_Demo_Tool
             this.gbSetGet.TabStop = false;
             this.gbSetGet.Text = "Set/Get";
             // 
-            // button1
+            // btnGetSdkVersion
             // 
-            this.button1.Location = new System.Drawing.Point(253, 107);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(107, 23);
-            this.button1.TabIndex = 59;
-            this.button1.Text = "Get SDK Version";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click_1);
+            this.btnGetSdkVersion.Location = new System.Drawing.Point(253, 107);
+            this.btnGetSdkVersion.Name = "btnGetSdkVersion";
+            this.btnGetSdkVersion.Size = new System.Drawing.Size(107, 23);
+            this.btnGetSdkVersion.TabIndex = 59;
+            this.btnGetSdkVersion.Text = "Get SDK Version";
+            this.btnGetSdkVersion.UseVisualStyleBackColor = true;
+            this.btnGetSdkVersion.Click += new System.EventHandler(this.btnGetSdkVersion_Click);
             // 
             // tx_sdkversion
             // 
@@ -1905,15 +1905,15 @@ namespace AsReaderP51N_Demo_Tool
             this.btnGetRegion.UseVisualStyleBackColor = true;
             this.btnGetRegion.Click += new System.EventHandler(this.btnGetRegion_Click);
             // 
-            // button14
+            // btnSetRegion
             // 
-            this.button14.Location = new System.Drawing.Point(254, 15);
-            this.button14.Name = "button14";
-            this.button14.Size = new System.Drawing.Size(91, 23);
-            this.button14.TabIndex = 55;
-            this.button14.Text = "Set Region";
-            this.button14.UseVisualStyleBackColor = true;
-            this.button14.Click += new System.EventHandler(this.btnSetRegion_Click);
+            this.btnSetRegion.Location = new System.Drawing.Point(254, 15);
+            this.btnSetRegion.Name = "btnSetRegion";
+            this.btnSetRegion.Size = new System.Drawing.Size(91, 23);
+            this.btnSetRegion.TabIndex = 55;
+            this.btnSetRegion.Text = "Set Region";
+            this.btnSetRegion.UseVisualStyleBackColor = true;
+            this.btnSetRegion.Click += new System.EventHandler(this.btnSetRegion_Click);
             // 
             // cmbCollision
             // 
@@ -2084,10 +2084,10 @@ namespace AsReaderP51N_Demo_Tool
             this.InventorySet.Controls.Add(this.txtPower1);
             this.InventorySet.Controls.Add(this.SetPower);
             this.InventorySet.Controls.Add(this.GetPower);
-            this.InventorySet.Controls.Add(this.button8);
+            this.InventorySet.Controls.Add(this.btnSetIdleTime);
             this.InventorySet.Controls.Add(this.txtIdelTime);
             this.InventorySet.Controls.Add(this.label39);
-            this.InventorySet.Controls.Add(this.button11);
+            this.InventorySet.Controls.Add(this.btnGetIdleTime);
             this.InventorySet.Location = new System.Drawing.Point(6, 5);
             this.InventorySet.Name = "InventorySet";
             this.InventorySet.Size = new System.Drawing.Size(448, 163);
@@ -2398,15 +2398,15 @@ namespace AsReaderP51N_Demo_Tool
             this.GetPower.UseVisualStyleBackColor = true;
             this.GetPower.Click += new System.EventHandler(this.GetPower_Click);
             // 
-            // button8
+            // btnSetIdleTime
             // 
-            this.button8.Location = new System.Drawing.Point(280, 134);
-            this.button8.Name = "button8";
-            this.button8.Size = new System.Drawing.Size(80, 23);
-            this.button8.TabIndex = 72;
-            this.button8.Text = "Set";
-            this.button8.UseVisualStyleBackColor = true;
-            this.button8.Click += new System.EventHandler(this.btnSetIdleTime_Click);
+            this.btnSetIdleTime.Location = new System.Drawing.Point(280, 134);
+            this.btnSetIdleTime.Name = "btnSetIdleTime";
+            this.btnSetIdleTime.Size = new System.Drawing.Size(80, 23);
+            this.btnSetIdleTime.TabIndex = 72;
+            this.btnSetIdleTime.Text = "Set";
+            this.btnSetIdleTime.UseVisualStyleBackColor = true;
+            this.btnSetIdleTime.Click += new System.EventHandler(this.btnSetIdleTime_Click);
             // 
             // txtIdelTime
             // 
@@ -2425,15 +2425,15 @@ namespace AsReaderP51N_Demo_Tool
             this.label39.TabIndex = 71;
             this.label39.Text = "Idle Time";
             // 
-            // button11
+            // btnGetIdleTime
             // 
-            this.button11.Location = new System.Drawing.Point(362, 134);
-            this.button11.Name = "button11";
-            this.button11.Size = new System.Drawing.Size(80, 23);
-            this.button11.TabIndex = 73;
-            this.button11.Text = "Get";
-            this.button11.UseVisualStyleBackColor = true;
-            this.button11.Click += new System.EventHandler(this.btnGetIdleTime_Click);
+            this.btnGetIdleTime.Location = new System.Drawing.Point(362, 134);
+            this.btnGetIdleTime.Name = "btnGetIdleTime";
+            this.btnGetIdleTime.Size = new System.Drawing.Size(80, 23);
+            this.btnGetIdleTime.TabIndex = 73;
+            this.btnGetIdleTime.Text = "Get";
+            this.btnGetIdleTime.UseVisualStyleBackColor = true;
+            this.btnGetIdleTime.Click += new System.EventHandler(this.btnGetIdleTime_Click);
             // 
             // tabPage3
             // 
@@ -3032,7 +3032,7 @@ namespace AsReaderP51N_Demo_Tool
             // 
             this.groupBox2.Controls.Add(this.cmbTCPIPAddr);
             this.groupBox2.Controls.Add(this.btnTCPDiscon);
-            this.groupBox2.Controls.Add(this.button5);
+            this.groupBox2.Controls.Add(this.btnTCPConnect);
             this.groupBox2.Controls.Add(this.label2);
             this.groupBox2.Controls.Add(this.TcpPort);
             this.groupBox2.Controls.Add(this.label1);
@@ -3061,15 +3061,15 @@ namespace AsReaderP51N_Demo_Tool
             this.btnTCPDiscon.UseVisualStyleBackColor = true;
             this.btnTCPDiscon.Click += new System.EventHandler(this.btnTcpDiscon_Click);
             // 
-            // button5
+            // btnTCPConnect
             // 
-            this.button5.Location = new System.Drawing.Point(424, 14);
-            this.button5.Name = "button5";
-            this.button5.Size = new System.Drawing.Size(75, 23);
-            this.button5.TabIndex = 0;
-            this.button5.Text = "Connect";
-            this.button5.UseVisualStyleBackColor = true;
-            this.button5.Click += new System.EventHandler(this.button5_Click);
+            this.btnTCPConnect.Location = new System.Drawing.Point(424, 14);
+            this.btnTCPConnect.Name = "btnTCPConnect";
+            this.btnTCPConnect.Size = new System.Drawing.Size(75, 23);
+            this.btnTCPConnect.TabIndex = 0;
+            this.btnTCPConnect.Text = "Connect";
+            this.btnTCPConnect.UseVisualStyleBackColor = true;
+            this.btnTCPConnect.Click += new System.EventHandler(this.btnTcpConnect_Click);
             // 
             // label2
             // 
@@ -3758,7 +3758,7 @@ namespace AsReaderP51N_Demo_Tool
 
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnVcpDisconnect;
         private System.Windows.Forms.Button Connect;
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabPage1;
@@ -3771,7 +3771,7 @@ namespace AsReaderP51N_Demo_Tool
         private System.Windows.Forms.Label label4;
         public System.Windows.Forms.ComboBox ComPort;
         private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.Button button5;
+        private System.Windows.Forms.Button btnTCPConnect;
         private System.Windows.Forms.Button btnSearch;
         private System.Windows.Forms.GroupBox InventorySet;
         private System.Windows.Forms.Label label13;
@@ -3834,7 +3834,7 @@ namespace AsReaderP51N_Demo_Tool
         public System.Windows.Forms.TextBox txtPower5;
         public System.Windows.Forms.TextBox txtPower4;
         public System.Windows.Forms.TextBox txtPower3;
-        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Button btnDefaultSetting;
         private System.Windows.Forms.ComboBox cmbCollision;
         private System.Windows.Forms.Button btnGetCollision;
         private System.Windows.Forms.Button btnSetCollision;
@@ -3851,8 +3851,8 @@ namespace AsReaderP51N_Demo_Tool
         private System.Windows.Forms.CheckBox cbAnt2;
         private System.Windows.Forms.CheckBox cbAnt4;
         private System.Windows.Forms.CheckBox cbAnt1;
-        private System.Windows.Forms.Button button8;
-        private System.Windows.Forms.Button button11;
+        private System.Windows.Forms.Button btnSetIdleTime;
+        private System.Windows.Forms.Button btnGetIdleTime;
         private System.Windows.Forms.Label label39;
         public System.Windows.Forms.TextBox txtIdelTime;
         private System.Windows.Forms.Label label38;
@@ -3868,7 +3868,7 @@ namespace AsReaderP51N_Demo_Tool
         private System.Windows.Forms.GroupBox gbAnt;
         private System.Windows.Forms.ComboBox cmbRegion;
         private System.Windows.Forms.Button btnGetRegion;
-        private System.Windows.Forms.Button button14;
+        private System.Windows.Forms.Button btnSetRegion;
         public System.Windows.Forms.TextBox txtReadTime1;
         public System.Windows.Forms.TextBox txtReadTime4;
         public System.Windows.Forms.TextBox txtReadTime3;
@@ -3896,7 +3896,7 @@ namespace AsReaderP51N_Demo_Tool
         private System.Windows.Forms.TextBox StaticIP_Text;
         private System.Windows.Forms.Button SetStaticIP_Btn;
         private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnGetSdkVersion;
         public System.Windows.Forms.TextBox tx_sdkversion;
         public System.Windows.Forms.TextBox txtInventoryRound;
         private System.Windows.Forms.Label label30;
@@ -3925,8 +3925,8 @@ namespace AsReaderP51N_Demo_Tool
         private System.Windows.Forms.Label lblAllTagCnt;
         private System.Windows.Forms.Timer readTimer;
         private System.Windows.Forms.GroupBox groupBox6;
-        private System.Windows.Forms.Button button4;
-        private System.Windows.Forms.Button button6;
+        private System.Windows.Forms.Button btnFirmwareUpdate;
+        private System.Windows.Forms.Button btnGetFwVersion;
         private System.Windows.Forms.Label label46;
         private System.Windows.Forms.Label label50;
         private System.Windows.Forms.CheckBox cbMaskEPC1;
