@@ -949,7 +949,7 @@ namespace AsReaderP51N_Demo_Tool
             txtBaudRate.Enabled = !isConnected;
             TcpPort.Enabled = !isConnected;
             cmbTCPIPAddr.Enabled = !isConnected;
-            textBox4.Enabled = !isConnected;
+            txtUdpPort.Enabled = !isConnected;
             btnSearch.Enabled = !isConnected;
             gbCW.Enabled = isConnected;
             groupBox6.Enabled = isConnected;
@@ -1308,7 +1308,7 @@ namespace AsReaderP51N_Demo_Tool
         Dictionary<RegionType, object> defaultRegionChannel = new Dictionary<RegionType, object>() { { RegionType.REGION_US,USChannelType.CHANNEL_25 },{ RegionType.REGION_US_NARROW,USChannelType.CHANNEL_25 },
         {RegionType.REGION_EUROPE,EuropeChannelType.CHANNEL_10},{ RegionType.REGION_JAPAN,JPChannelType.CHANNEL_24},{ RegionType.REGION_CHINA2,ChinaChannelType.CHANNEL_10},{ RegionType.REGION_BRAZIL,BrazilChannelType.CHANNEL_60}
         };
-        private int button_num = 0;
+        private int fwVersionRetries = 0;
 
         private void gbCW_Enter(object sender, EventArgs e)
         {
@@ -1424,15 +1424,15 @@ namespace AsReaderP51N_Demo_Tool
             string fwversion = Device.GetFWVersion();
             if (!string.IsNullOrEmpty(fwversion))
             {
-                label50.Text = fwversion;
+                lblFwVersion.Text = fwversion;
                 Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Get Firmware Version " + Environment.NewLine);
             }
             else
             {
-                // This retries by calling itself up to four more times, with no delay. button_num
+                // This retries by calling itself up to four more times, with no delay. fwVersionRetries
                 // is never reset, so once it reaches 5, later empty results are not retried.
-                button_num++;
-                if (button_num < 5)
+                fwVersionRetries++;
+                if (fwVersionRetries < 5)
                 { this.btnGetFwVersion_Click(null, null); }
                 else
                     Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Get Firmware Version " + Environment.NewLine);
@@ -1461,7 +1461,7 @@ namespace AsReaderP51N_Demo_Tool
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.groupBox8 = new System.Windows.Forms.GroupBox();
-            this.label50 = new System.Windows.Forms.Label();
+            this.lblFwVersion = new System.Windows.Forms.Label();
             this.label46 = new System.Windows.Forms.Label();
             this.btnGetFwVersion = new System.Windows.Forms.Button();
             this.btnFirmwareUpdate = new System.Windows.Forms.Button();
@@ -1590,7 +1590,7 @@ namespace AsReaderP51N_Demo_Tool
             this.label1 = new System.Windows.Forms.Label();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.btnSearch = new System.Windows.Forms.Button();
-            this.textBox4 = new System.Windows.Forms.TextBox();
+            this.txtUdpPort = new System.Windows.Forms.TextBox();
             this.label4 = new System.Windows.Forms.Label();
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.lblAllTagCnt = new System.Windows.Forms.Label();
@@ -1770,7 +1770,7 @@ namespace AsReaderP51N_Demo_Tool
             // 
             // groupBox8
             // 
-            this.groupBox8.Controls.Add(this.label50);
+            this.groupBox8.Controls.Add(this.lblFwVersion);
             this.groupBox8.Controls.Add(this.label46);
             this.groupBox8.Controls.Add(this.btnGetFwVersion);
             this.groupBox8.Controls.Add(this.btnFirmwareUpdate);
@@ -1781,14 +1781,14 @@ namespace AsReaderP51N_Demo_Tool
             this.groupBox8.TabStop = false;
             this.groupBox8.Text = "Firmware";
             // 
-            // label50
+            // lblFwVersion
             // 
-            this.label50.AutoSize = true;
-            this.label50.Location = new System.Drawing.Point(127, 47);
-            this.label50.Name = "label50";
-            this.label50.Size = new System.Drawing.Size(209, 12);
-            this.label50.TabIndex = 26;
-            this.label50.Text = "__________________________________";
+            this.lblFwVersion.AutoSize = true;
+            this.lblFwVersion.Location = new System.Drawing.Point(127, 47);
+            this.lblFwVersion.Name = "lblFwVersion";
+            this.lblFwVersion.Size = new System.Drawing.Size(209, 12);
+            this.lblFwVersion.TabIndex = 26;
+            this.lblFwVersion.Text = "__________________________________";
             // 
             // label46
             // 
@@ -3102,7 +3102,7 @@ namespace AsReaderP51N_Demo_Tool
             // groupBox3
             // 
             this.groupBox3.Controls.Add(this.btnSearch);
-            this.groupBox3.Controls.Add(this.textBox4);
+            this.groupBox3.Controls.Add(this.txtUdpPort);
             this.groupBox3.Controls.Add(this.label4);
             this.groupBox3.Location = new System.Drawing.Point(12, 95);
             this.groupBox3.Name = "groupBox3";
@@ -3121,15 +3121,15 @@ namespace AsReaderP51N_Demo_Tool
             this.btnSearch.UseVisualStyleBackColor = true;
             this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
             // 
-            // textBox4
+            // txtUdpPort
             // 
-            this.textBox4.Location = new System.Drawing.Point(88, 14);
-            this.textBox4.Name = "textBox4";
-            this.textBox4.ReadOnly = true;
-            this.textBox4.Size = new System.Drawing.Size(90, 21);
-            this.textBox4.TabIndex = 1;
-            this.textBox4.TabStop = false;
-            this.textBox4.Text = "50001";
+            this.txtUdpPort.Location = new System.Drawing.Point(88, 14);
+            this.txtUdpPort.Name = "txtUdpPort";
+            this.txtUdpPort.ReadOnly = true;
+            this.txtUdpPort.Size = new System.Drawing.Size(90, 21);
+            this.txtUdpPort.TabIndex = 1;
+            this.txtUdpPort.TabStop = false;
+            this.txtUdpPort.Text = "50001";
             // 
             // label4
             // 
@@ -3767,7 +3767,7 @@ namespace AsReaderP51N_Demo_Tool
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.TextBox TcpPort;
         private System.Windows.Forms.GroupBox groupBox3;
-        private System.Windows.Forms.TextBox textBox4;
+        private System.Windows.Forms.TextBox txtUdpPort;
         private System.Windows.Forms.Label label4;
         public System.Windows.Forms.ComboBox ComPort;
         private System.Windows.Forms.Label label9;
@@ -3928,7 +3928,7 @@ namespace AsReaderP51N_Demo_Tool
         private System.Windows.Forms.Button btnFirmwareUpdate;
         private System.Windows.Forms.Button btnGetFwVersion;
         private System.Windows.Forms.Label label46;
-        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Label lblFwVersion;
         private System.Windows.Forms.CheckBox cbMaskEPC1;
         private System.Windows.Forms.Label label21;
         private System.Windows.Forms.CheckBox cbMaskUser2;
