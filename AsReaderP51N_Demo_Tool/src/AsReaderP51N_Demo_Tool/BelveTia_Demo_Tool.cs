@@ -205,22 +205,22 @@ namespace AsReaderP51N_Demo_Tool
                 epcdata = HexStringToByteArray(EPC_data);
                 // The selected tag's EPC goes to the reader as the target filter. An empty field
                 // yields an empty array.
-                string tidData = txtSelectedTag.Text.Replace(" ", "").Replace("0x", "");
-                if (tidData.Length % 2 != 0)
+                string selectedEpc = txtSelectedTag.Text.Replace(" ", "").Replace("0x", "");
+                if (selectedEpc.Length % 2 != 0)
                 {
                     Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Please input correct epc of selected." + Environment.NewLine);
                     Devmes.ScrollToCaret();
                     return;
                 }
-                byte[] tiddata = new byte[0];
-                tiddata = HexStringToByteArray(tidData);
+                byte[] selectedEpcData = new byte[0];
+                selectedEpcData = HexStringToByteArray(selectedEpc);
                 // The memory bank comes from the first checked radio button, in the order
                 // Reserved, EPC, TID, User, with Reserved as the fallback.
                 result = Device.WriteMemory(SELSERVED.Checked ? MemBankType.MEM_RESERVED : SELEPC.Checked? MemBankType.MEM_EPC : SELTID.Checked ? MemBankType.MEM_TID : SELUSER.Checked ? MemBankType.MEM_USER : MemBankType.MEM_RESERVED,
                     Convert.ToUInt32(text_off.Text),
                     Convert.ToUInt32(ReadPassward.Text == "" ? "0" : ReadPassward.Text,16),
                     epcdata,
-                    tiddata);
+                    selectedEpcData);
                 // A result of 1 means the command could not be sent. The tag's own reply arrives
                 // later through the success or error callbacks.
                 if (result == 1)
@@ -251,9 +251,9 @@ namespace AsReaderP51N_Demo_Tool
         private void ReadTag_Click(object sender, EventArgs e)
         {
             uint result = 0;
-            string tidData = this.txtSelectedTag.Text.Replace(" ", "").Replace("0x", "");
+            string selectedEpc = this.txtSelectedTag.Text.Replace(" ", "").Replace("0x", "");
             StringBuilder builder = new StringBuilder();
-            if (tidData.Length % 2 != 0)
+            if (selectedEpc.Length % 2 != 0)
                 builder.AppendLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " [WARNING]Please input correct epc of selected.");
             if (this.text_off.Text == "")
                 builder.AppendLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " [WARNING]Please input start address.");
@@ -267,13 +267,13 @@ namespace AsReaderP51N_Demo_Tool
             }
             else
             {
-                byte[] tiddata = new byte[0];
-                tiddata = HexStringToByteArray(tidData);
+                byte[] selectedEpcData = new byte[0];
+                selectedEpcData = HexStringToByteArray(selectedEpc);
                 result = Device.ReadMemory(SELSERVED.Checked ? MemBankType.MEM_RESERVED : SELEPC.Checked ? MemBankType.MEM_EPC : SELTID.Checked ? MemBankType.MEM_TID : SELUSER.Checked ? MemBankType.MEM_USER : MemBankType.MEM_RESERVED, 
                     Convert.ToUInt32(text_off.Text), 
                     Convert.ToUInt32(ReadLenth.Text),
                     Convert.ToUInt32(ReadPassward.Text == "" ? "0" : ReadPassward.Text, 16), 
-                    tiddata);
+                    selectedEpcData);
                 if (result == 1)
                 {
                     Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Read Tag command sent failed." + Environment.NewLine);
@@ -285,9 +285,9 @@ namespace AsReaderP51N_Demo_Tool
         private void btnSelectMask_Click(object sender, EventArgs e)
         {
             uint result = 0;
-            string tidData = this.txtSelectedTag.Text.Replace(" ", "").Replace("0x", "");
-            byte[] tiddata = new byte[0];
-            if (tidData.Length % 2 != 0)
+            string selectedEpc = this.txtSelectedTag.Text.Replace(" ", "").Replace("0x", "");
+            byte[] selectedEpcData = new byte[0];
+            if (selectedEpc.Length % 2 != 0)
             {
                 Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Please input correct epc of selected." + Environment.NewLine);
                 Devmes.ScrollToCaret();
@@ -299,13 +299,13 @@ namespace AsReaderP51N_Demo_Tool
                 Devmes.ScrollToCaret();
                 return;
             }
-            tiddata = HexStringToByteArray(tidData);
+            selectedEpcData = HexStringToByteArray(selectedEpc);
             // The ternary here tests TID before EPC, unlike read and write. Only one radio button
             // can be checked at a time, so the resulting bank is the same.
             result = Device.SetSelectMask(SELSERVED.Checked ? MemBankType.MEM_RESERVED : SELTID.Checked ? MemBankType.MEM_TID : SELEPC.Checked ? MemBankType.MEM_EPC : SELUSER.Checked ? MemBankType.MEM_USER : MemBankType.MEM_RESERVED,
                 (TargetType)cmbTarget.SelectedValue,
                 (ActionType)cmbAction.SelectedValue,
-                Convert.ToUInt32(SelOffset.Text, 16), tiddata);
+                Convert.ToUInt32(SelOffset.Text, 16), selectedEpcData);
 
             if (result == 1)
             {
@@ -392,19 +392,19 @@ namespace AsReaderP51N_Demo_Tool
 
         private void butKill_Click(object sender, EventArgs e)
         {
-            string tidData = this.txtSelectedTag.Text.Replace(" ", "").Replace("0x", "");
-            byte[] tiddata = new byte[0];
-            if (tidData.Length % 2 != 0)
+            string selectedEpc = this.txtSelectedTag.Text.Replace(" ", "").Replace("0x", "");
+            byte[] selectedEpcData = new byte[0];
+            if (selectedEpc.Length % 2 != 0)
             {
                 Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Please input correct epc of selected." + Environment.NewLine);
                 Devmes.ScrollToCaret();
                 return;
             }
-            tiddata = HexStringToByteArray(tidData);
+            selectedEpcData = HexStringToByteArray(selectedEpc);
             // The kill command uses the same password field as read and write, parsed as hex with
             // empty treated as 0.
             uint result = Device.Kill(Convert.ToUInt32(this.ReadPassward.Text == "" ? "0" : ReadPassward.Text, 16), 
-                    tiddata);
+                    selectedEpcData);
             if (result == 1)
             {
                 Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Kill Tag command sent failed." + Environment.NewLine);
@@ -753,15 +753,15 @@ namespace AsReaderP51N_Demo_Tool
         private void buttonLock_Click(object sender, EventArgs e)
         {
             uint result = 0;
-            string tidData = this.txtSelectedTag.Text.Replace(" ", "").Replace("0x", "");
-            byte[] tiddata = new byte[0];
-            if (tidData.Length % 2 != 0)
+            string selectedEpc = this.txtSelectedTag.Text.Replace(" ", "").Replace("0x", "");
+            byte[] selectedEpcData = new byte[0];
+            if (selectedEpc.Length % 2 != 0)
             {
                 Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Please input correct epc." + Environment.NewLine);
                 Devmes.ScrollToCaret();
                 return;
             }
-            tiddata = HexStringToByteArray(tidData);
+            selectedEpcData = HexStringToByteArray(selectedEpc);
             // Each memory area has two checkboxes, for bit 1 and bit 2. The mask chooses which
             // areas the lock changes, and the action gives their new bits.
             BelveTia.AsReader.TagMask tagMask = new BelveTia.AsReader.TagMask();
@@ -788,7 +788,7 @@ namespace AsReaderP51N_Demo_Tool
             tagAction.killPwdMemoryBit1 = cbActionKill1.Checked;
             tagAction.killPwdMemoryBit2 = cbActionKill2.Checked;
 
-            result = Device.LockMemory(tagMask, tagAction, Convert.ToUInt32(ReadPassward.Text == "" ? "0" : ReadPassward.Text, 16), tiddata);
+            result = Device.LockMemory(tagMask, tagAction, Convert.ToUInt32(ReadPassward.Text == "" ? "0" : ReadPassward.Text, 16), selectedEpcData);
             if (result == 1)
             {
                 Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Lock Tag command sent failed." + Environment.NewLine);
