@@ -87,7 +87,7 @@ namespace AsReaderP51N_Demo_Tool
             // A return of 0 means disconnected. Only then are the connection controls re-enabled.
             // A return of 1 is logged and leaves the state unchanged.
             ret = Device.DisConnect();
-            if (ret == (uint)1)
+            if (ret == 1)
             {
                 Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " DisConnect failed." + Environment.NewLine);
                 Devmes.ScrollToCaret();
@@ -1254,7 +1254,7 @@ namespace AsReaderP51N_Demo_Tool
                 Devmes.ScrollToCaret();
                 return;
             }
-            result = Device.SetIdelTime((uint)data);
+            result = Device.SetIdelTime(data);
             if (result == 1)
             {
                 Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Set Idel Time command sent failed." + Environment.NewLine);
