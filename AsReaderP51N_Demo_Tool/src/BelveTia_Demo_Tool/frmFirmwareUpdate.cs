@@ -11,9 +11,9 @@ namespace BelveTia_Demo_Tool
     public class frmFirmwareUpdate : Form
     {
         private GroupBox groupBox6;
-        private Button button3;
-        private TextBox textBox1;
-        private Button button1;
+        private Button btnOpen;
+        private TextBox txtFilePath;
+        private Button btnUpdate;
         private ProgressBar progressBar1;
         private TextBox Devmes;
         private IContainer components = null;
@@ -64,13 +64,13 @@ namespace BelveTia_Demo_Tool
         #endregion
 
         #region Event
-        private void button3_Click(object sender, EventArgs e)
+        private void btnOpen_Click(object sender, EventArgs e)
         {
             //Open button
             progressBar1.Value = 0;
-            textBox1.Text = getfile();
+            txtFilePath.Text = getfile();
         }
-        private void button1_Click(object sender, EventArgs e)
+        private void btnUpdate_Click(object sender, EventArgs e)
         {
             //Update button
             System.Windows.Forms.MessageBox.Show("Bootloader activated");
@@ -79,7 +79,7 @@ namespace BelveTia_Demo_Tool
             try
             {
                 // The path box can be typed in, so the file may be missing or unreadable.
-                load = System.IO.File.ReadAllText(textBox1.Text, System.Text.Encoding.UTF8);
+                load = System.IO.File.ReadAllText(txtFilePath.Text, System.Text.Encoding.UTF8);
             }
             catch (Exception ex)
             {
@@ -101,9 +101,9 @@ namespace BelveTia_Demo_Tool
                 bool ok = Device.UpdateFirmware(dataline[i]);
                 if (ok)
                 {
-                    // Clearing the path fires textBox1_TextChanged, which disables the Update
+                    // Clearing the path fires txtFilePath_TextChanged, which disables the Update
                     // button after the first accepted record.
-                    textBox1.Text = string.Empty;
+                    txtFilePath.Text = string.Empty;
                 }
                 else
                 {
@@ -117,16 +117,16 @@ namespace BelveTia_Demo_Tool
         /// <summary>
         /// Update is enabled only while a path is present.
         /// </summary>
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void txtFilePath_TextChanged(object sender, EventArgs e)
         {
             //Update
-            if (string.IsNullOrEmpty(textBox1.Text))
+            if (string.IsNullOrEmpty(txtFilePath.Text))
             {
-                button1.Enabled = false;
+                btnUpdate.Enabled = false;
             }
             else
             {
-                button1.Enabled = true;
+                btnUpdate.Enabled = true;
             }
         }
         #endregion
@@ -144,9 +144,9 @@ namespace BelveTia_Demo_Tool
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(frmFirmwareUpdate));
             this.groupBox6 = new GroupBox();
-            this.textBox1 = new TextBox();
-            this.button1 = new Button();
-            this.button3 = new Button();
+            this.txtFilePath = new TextBox();
+            this.btnUpdate = new Button();
+            this.btnOpen = new Button();
             this.progressBar1 = new ProgressBar();
             this.Devmes = new TextBox();
             this.groupBox6.SuspendLayout();
@@ -154,9 +154,9 @@ namespace BelveTia_Demo_Tool
             // 
             // groupBox6
             // 
-            this.groupBox6.Controls.Add(this.textBox1);
-            this.groupBox6.Controls.Add(this.button1);
-            this.groupBox6.Controls.Add(this.button3);
+            this.groupBox6.Controls.Add(this.txtFilePath);
+            this.groupBox6.Controls.Add(this.btnUpdate);
+            this.groupBox6.Controls.Add(this.btnOpen);
             this.groupBox6.Location = new Point(12, 12);
             this.groupBox6.Name = "groupBox6";
             this.groupBox6.Size = new Size(459, 105);
@@ -164,34 +164,34 @@ namespace BelveTia_Demo_Tool
             this.groupBox6.TabStop = false;
             this.groupBox6.Text = "File";
             // 
-            // textBox1
+            // txtFilePath
             // 
-            this.textBox1.Location = new Point(12, 65);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new Size(433, 21);
-            this.textBox1.TabIndex = 23;
-            this.textBox1.TextChanged += new EventHandler(this.textBox1_TextChanged);
+            this.txtFilePath.Location = new Point(12, 65);
+            this.txtFilePath.Name = "txtFilePath";
+            this.txtFilePath.Size = new Size(433, 21);
+            this.txtFilePath.TabIndex = 23;
+            this.txtFilePath.TextChanged += new EventHandler(this.txtFilePath_TextChanged);
             // 
-            // button1
+            // btnUpdate
             // 
-            this.button1.Enabled = false;
-            this.button1.Location = new Point(140, 20);
-            this.button1.Name = "button1";
-            this.button1.Size = new Size(122, 31);
-            this.button1.TabIndex = 22;
-            this.button1.Text = "Update";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new EventHandler(this.button1_Click);
+            this.btnUpdate.Enabled = false;
+            this.btnUpdate.Location = new Point(140, 20);
+            this.btnUpdate.Name = "btnUpdate";
+            this.btnUpdate.Size = new Size(122, 31);
+            this.btnUpdate.TabIndex = 22;
+            this.btnUpdate.Text = "Update";
+            this.btnUpdate.UseVisualStyleBackColor = true;
+            this.btnUpdate.Click += new EventHandler(this.btnUpdate_Click);
             // 
-            // button3
+            // btnOpen
             // 
-            this.button3.Location = new Point(12, 20);
-            this.button3.Name = "button3";
-            this.button3.Size = new Size(122, 31);
-            this.button3.TabIndex = 21;
-            this.button3.Text = "Open";
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new EventHandler(this.button3_Click);
+            this.btnOpen.Location = new Point(12, 20);
+            this.btnOpen.Name = "btnOpen";
+            this.btnOpen.Size = new Size(122, 31);
+            this.btnOpen.TabIndex = 21;
+            this.btnOpen.Text = "Open";
+            this.btnOpen.UseVisualStyleBackColor = true;
+            this.btnOpen.Click += new EventHandler(this.btnOpen_Click);
             // 
             // progressBar1
             // 
