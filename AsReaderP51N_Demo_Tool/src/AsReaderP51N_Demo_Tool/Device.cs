@@ -19,7 +19,7 @@ namespace AsReaderP51N_Demo_Tool
     /// </summary>
     public delegate void CallBackResultTagData(AsReader.InventoryResult data);
     public delegate void CallBackResultError(UInt32 error);
-    public delegate void CallBackResultSuccess(UInt32 error);
+    public delegate void CallBackResultSuccess(UInt32 success);
 
     /// <summary>
     /// Created once when the class loads and never replaced, so connect, configure and disconnect
@@ -381,11 +381,11 @@ namespace AsReaderP51N_Demo_Tool
       return asreader.StartInventory(rssiEn, mtnu, mtime, rc, ant1, ant2, ant3, ant4, ant5, ant6, ant7, ant8);
     }
     /// <summary>
-    /// The byte array epc identifies the target tag and ren holds the data to write.
+    /// The byte array writeData holds the data to write and epc identifies the target tag.
     /// </summary>
-    public static UInt32 WriteMemory(MemBankType membank, UInt32 offset, UInt32 password, Byte[] epc, Byte[] ren)
+    public static UInt32 WriteMemory(MemBankType membank, UInt32 offset, UInt32 password, Byte[] writeData, Byte[] epc)
     {
-      return asreader.WriteMemory(membank, offset, password, epc, ren);
+      return asreader.WriteMemory(membank, offset, password, writeData, epc);
     }
 
     public static UInt32 ReadMemory(MemBankType membank, UInt32 offset, UInt32 length, UInt32 password, Byte[] epc)
@@ -575,13 +575,13 @@ namespace AsReaderP51N_Demo_Tool
     }
 
     /// <summary>
-    /// The parameter is named error but carries the success code from the library.
+    /// Forwards the success code only if a handler is set; otherwise the code is dropped.
     /// </summary>
-    public static void CallBackSuccessCode(UInt32 error)
+    public static void CallBackSuccessCode(UInt32 success)
     {
       if (callBackResultSuccess != null)
       {
-        callBackResultSuccess(error);
+        callBackResultSuccess(success);
       }
     }
 
