@@ -121,9 +121,9 @@ namespace AsReaderBox_Demo_Tool
             return asreader.SetAntennaPorts(ant1, ant2, ant3, ant4);
         }
 
-        public static uint WriteMemory(BelveTia.Types.MemBankType membank, uint offset, uint password, byte[] epc, byte[] ren)
+        public static uint WriteMemory(BelveTia.Types.MemBankType membank, uint offset, uint password, byte[] writeData, byte[] epcData)
         {
-            return asreader.WriteMemory(membank, offset, password, epc, ren);
+            return asreader.WriteMemory(membank, offset, password, writeData, epcData);
         }
 
 
