@@ -236,7 +236,7 @@ namespace AsReaderBox_Demo_Tool
             this.Scan.Text = "Scan";
             this.Scan.UseVisualStyleBackColor = true;
             this.Scan.Visible = false;
-            this.Scan.Click += new System.EventHandler(this.button4_Click);
+            this.Scan.Click += new System.EventHandler(this.Scan_Click);
             // 
             // button2
             // 
@@ -256,7 +256,7 @@ namespace AsReaderBox_Demo_Tool
             this.Connect.TabIndex = 0;
             this.Connect.Text = "Connect";
             this.Connect.UseVisualStyleBackColor = true;
-            this.Connect.Click += new System.EventHandler(this.button1_Click);
+            this.Connect.Click += new System.EventHandler(this.Connect_Click);
             // 
             // tabControl1
             // 
@@ -1198,7 +1198,7 @@ namespace AsReaderBox_Demo_Tool
             this.butKill.TabIndex = 6;
             this.butKill.Text = "Kill";
             this.butKill.UseVisualStyleBackColor = true;
-            this.butKill.Click += new System.EventHandler(this.button7_Click);
+            this.butKill.Click += new System.EventHandler(this.butKill_Click);
             // 
             // label12
             // 

@@ -124,7 +124,7 @@ namespace AsReaderBox_Demo_Tool
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void button4_Click(object sender, EventArgs e)
+        private void Scan_Click(object sender, EventArgs e)
         {
             string[] strPortList = System.IO.Ports.SerialPort.GetPortNames();
             UInt32 i = 0;
@@ -147,7 +147,7 @@ namespace AsReaderBox_Demo_Tool
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void button1_Click(object sender, EventArgs e)
+        private void Connect_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
             connType = "VCP";
@@ -445,7 +445,7 @@ namespace AsReaderBox_Demo_Tool
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void button7_Click(object sender, EventArgs e)
+        private void butKill_Click(object sender, EventArgs e)
         {
             string epc = txtSelectedTag.Text.Replace(" ", "").Replace("0x", "");
             if (epc.Length % 2 != 0)
