@@ -34,7 +34,7 @@ namespace AsReaderBox_Demo_Tool
             this.label9 = new System.Windows.Forms.Label();
             this.ComPort = new System.Windows.Forms.ComboBox();
             this.Scan = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btnVCPDiscon = new System.Windows.Forms.Button();
             this.Connect = new System.Windows.Forms.Button();
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
@@ -131,14 +131,14 @@ namespace AsReaderBox_Demo_Tool
             this.label11 = new System.Windows.Forms.Label();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.btnTCPDiscon = new System.Windows.Forms.Button();
-            this.button5 = new System.Windows.Forms.Button();
+            this.btnTCPConnect = new System.Windows.Forms.Button();
             this.TcpIpAdress = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.TcpPort = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.btnSearch = new System.Windows.Forms.Button();
-            this.textBox4 = new System.Windows.Forms.TextBox();
+            this.txtUdpPort = new System.Windows.Forms.TextBox();
             this.label4 = new System.Windows.Forms.Label();
             this.Inventory_Timer = new System.Windows.Forms.Timer(this.components);
             this.tabPage2 = new System.Windows.Forms.TabPage();
@@ -181,7 +181,7 @@ namespace AsReaderBox_Demo_Tool
             this.groupBox1.Controls.Add(this.label9);
             this.groupBox1.Controls.Add(this.ComPort);
             this.groupBox1.Controls.Add(this.Scan);
-            this.groupBox1.Controls.Add(this.button2);
+            this.groupBox1.Controls.Add(this.btnVCPDiscon);
             this.groupBox1.Controls.Add(this.Connect);
             this.groupBox1.Location = new System.Drawing.Point(12, 12);
             this.groupBox1.Name = "groupBox1";
@@ -238,15 +238,15 @@ namespace AsReaderBox_Demo_Tool
             this.Scan.Visible = false;
             this.Scan.Click += new System.EventHandler(this.Scan_Click);
             // 
-            // button2
+            // btnVCPDiscon
             // 
-            this.button2.Location = new System.Drawing.Point(514, 14);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(75, 23);
-            this.button2.TabIndex = 1;
-            this.button2.Text = "DisConnect";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnVCPDiscon.Location = new System.Drawing.Point(514, 14);
+            this.btnVCPDiscon.Name = "btnVCPDiscon";
+            this.btnVCPDiscon.Size = new System.Drawing.Size(75, 23);
+            this.btnVCPDiscon.TabIndex = 1;
+            this.btnVCPDiscon.Text = "DisConnect";
+            this.btnVCPDiscon.UseVisualStyleBackColor = true;
+            this.btnVCPDiscon.Click += new System.EventHandler(this.btnVCPDiscon_Click);
             // 
             // Connect
             // 
@@ -1249,7 +1249,7 @@ namespace AsReaderBox_Demo_Tool
             // groupBox2
             // 
             this.groupBox2.Controls.Add(this.btnTCPDiscon);
-            this.groupBox2.Controls.Add(this.button5);
+            this.groupBox2.Controls.Add(this.btnTCPConnect);
             this.groupBox2.Controls.Add(this.TcpIpAdress);
             this.groupBox2.Controls.Add(this.label2);
             this.groupBox2.Controls.Add(this.TcpPort);
@@ -1271,15 +1271,15 @@ namespace AsReaderBox_Demo_Tool
             this.btnTCPDiscon.UseVisualStyleBackColor = true;
             this.btnTCPDiscon.Click += new System.EventHandler(this.btnTcpDiscon_Click);
             // 
-            // button5
+            // btnTCPConnect
             // 
-            this.button5.Location = new System.Drawing.Point(424, 14);
-            this.button5.Name = "button5";
-            this.button5.Size = new System.Drawing.Size(75, 23);
-            this.button5.TabIndex = 0;
-            this.button5.Text = "Connect";
-            this.button5.UseVisualStyleBackColor = true;
-            this.button5.Click += new System.EventHandler(this.button5_Click);
+            this.btnTCPConnect.Location = new System.Drawing.Point(424, 14);
+            this.btnTCPConnect.Name = "btnTCPConnect";
+            this.btnTCPConnect.Size = new System.Drawing.Size(75, 23);
+            this.btnTCPConnect.TabIndex = 0;
+            this.btnTCPConnect.Text = "Connect";
+            this.btnTCPConnect.UseVisualStyleBackColor = true;
+            this.btnTCPConnect.Click += new System.EventHandler(this.btnTCPConnect_Click);
             // 
             // TcpIpAdress
             // 
@@ -1319,7 +1319,7 @@ namespace AsReaderBox_Demo_Tool
             // groupBox3
             // 
             this.groupBox3.Controls.Add(this.btnSearch);
-            this.groupBox3.Controls.Add(this.textBox4);
+            this.groupBox3.Controls.Add(this.txtUdpPort);
             this.groupBox3.Controls.Add(this.label4);
             this.groupBox3.Location = new System.Drawing.Point(12, 108);
             this.groupBox3.Name = "groupBox3";
@@ -1338,14 +1338,14 @@ namespace AsReaderBox_Demo_Tool
             this.btnSearch.UseVisualStyleBackColor = true;
             this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
             // 
-            // textBox4
+            // txtUdpPort
             // 
-            this.textBox4.Location = new System.Drawing.Point(88, 14);
-            this.textBox4.Name = "textBox4";
-            this.textBox4.Size = new System.Drawing.Size(90, 21);
-            this.textBox4.TabIndex = 1;
-            this.textBox4.TabStop = false;
-            this.textBox4.Text = "50001";
+            this.txtUdpPort.Location = new System.Drawing.Point(88, 14);
+            this.txtUdpPort.Name = "txtUdpPort";
+            this.txtUdpPort.Size = new System.Drawing.Size(90, 21);
+            this.txtUdpPort.TabIndex = 1;
+            this.txtUdpPort.TabStop = false;
+            this.txtUdpPort.Text = "50001";
             // 
             // label4
             // 
@@ -1549,7 +1549,7 @@ namespace AsReaderBox_Demo_Tool
 
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.Button Scan;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnVCPDiscon;
         private System.Windows.Forms.Button Connect;
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabPage1;
@@ -1559,11 +1559,11 @@ namespace AsReaderBox_Demo_Tool
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.TextBox TcpPort;
         private System.Windows.Forms.GroupBox groupBox3;
-        private System.Windows.Forms.TextBox textBox4;
+        private System.Windows.Forms.TextBox txtUdpPort;
         private System.Windows.Forms.Label label4;
         public System.Windows.Forms.ComboBox ComPort;
         private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.Button button5;
+        private System.Windows.Forms.Button btnTCPConnect;
         private System.Windows.Forms.Button btnSearch;
         private System.Windows.Forms.Timer Inventory_Timer;
         private System.Windows.Forms.GroupBox InventorySet;

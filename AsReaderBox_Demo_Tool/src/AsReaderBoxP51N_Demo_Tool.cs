@@ -97,7 +97,7 @@ namespace AsReaderBox_Demo_Tool
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void button2_Click(object sender, EventArgs e)
+        private void btnVCPDiscon_Click(object sender, EventArgs e)
         {
             // Any running inventory is stopped before the link is dropped.
             if (m_bInventory) StopInventory();
@@ -112,8 +112,8 @@ namespace AsReaderBox_Demo_Tool
                 Scan.Enabled = true;
                 txtBaudRate.Enabled = true;
                 Connect.Enabled = true;
-                button5.Enabled = true;
-                button2.Enabled = false;
+                btnTCPConnect.Enabled = true;
+                btnVCPDiscon.Enabled = false;
                 isConnected = false;
             }
             ControlsEnabled();
@@ -391,12 +391,12 @@ namespace AsReaderBox_Demo_Tool
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void button5_Click(object sender, EventArgs e)
+        private void btnTCPConnect_Click(object sender, EventArgs e)
         {
             // connType is set before the attempt, so a failed TCP connect still records "TCP".
             // This has no effect while isConnected is false.
             connType = "TCP";
-            button5.Enabled = false; 
+            btnTCPConnect.Enabled = false; 
             Cursor.Current = Cursors.WaitCursor;
             UInt32 nRst = 0;
 
@@ -409,7 +409,7 @@ namespace AsReaderBox_Demo_Tool
             }
             else
             {
-                button5.Enabled = true;
+                btnTCPConnect.Enabled = true;
                 // The code is shown in lowercase hex: 255 appears as "0xff".
                 MessageBox.Show("Connect fail." + "(error code:0x" + string.Format("{0:x}", nRst) + ")");
             }
@@ -434,10 +434,10 @@ namespace AsReaderBox_Demo_Tool
 
         private void buttonEnabled()
         {
-            Connect.Enabled = button5.Enabled;
-            // The expression is true for every combination of the two flags, so button2 always
+            Connect.Enabled = btnTCPConnect.Enabled;
+            // The expression is true for every combination of the two flags, so btnVCPDiscon always
             // ends up enabled. ControlsEnabled then sets it again from isConnected and connType.
-            button2.Enabled = button5.Enabled && Connect.Enabled ? true : !button5.Enabled || !Connect.Enabled;
+            btnVCPDiscon.Enabled = btnTCPConnect.Enabled && Connect.Enabled ? true : !btnTCPConnect.Enabled || !Connect.Enabled;
         }
 
         /// <summary>
@@ -992,15 +992,15 @@ namespace AsReaderBox_Demo_Tool
             LockTag.Enabled = isConnected;
 
             Connect.Enabled = !isConnected;
-            button2.Enabled = isConnected && connType == "VCP";
-            button5.Enabled = !isConnected;
+            btnVCPDiscon.Enabled = isConnected && connType == "VCP";
+            btnTCPConnect.Enabled = !isConnected;
             btnTCPDiscon.Enabled = isConnected && connType == "TCP";
             ComPort.Enabled = !isConnected;
             Scan.Enabled = !isConnected;
             txtBaudRate.Enabled = !isConnected;
             TcpPort.Enabled = !isConnected;
             TcpIpAdress.Enabled = !isConnected;
-            textBox4.Enabled = !isConnected;
+            txtUdpPort.Enabled = !isConnected;
             btnSearch.Enabled = !isConnected;
             gbCW.Enabled = isConnected;
         }
