@@ -50,7 +50,7 @@ namespace AsReaderBox_Demo_Tool
             this.rbUsband = new System.Windows.Forms.RadioButton();
             this.btnRegion = new System.Windows.Forms.Button();
             this.InventorySet = new System.Windows.Forms.GroupBox();
-            this.button8 = new System.Windows.Forms.Button();
+            this.btnGetAntenna = new System.Windows.Forms.Button();
             this.ApplySet = new System.Windows.Forms.Button();
             this.An3 = new System.Windows.Forms.CheckBox();
             this.An2 = new System.Windows.Forms.CheckBox();
@@ -60,9 +60,9 @@ namespace AsReaderBox_Demo_Tool
             this.cmbSearch = new System.Windows.Forms.ComboBox();
             this.cmbSessioin = new System.Windows.Forms.ComboBox();
             this.label3 = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnGetFirmware = new System.Windows.Forms.Button();
             this.PoweText = new System.Windows.Forms.TextBox();
-            this.textBox6 = new System.Windows.Forms.TextBox();
+            this.txtFirmware = new System.Windows.Forms.TextBox();
             this.SetPower = new System.Windows.Forms.Button();
             this.GetSearch = new System.Windows.Forms.Button();
             this.GetPower = new System.Windows.Forms.Button();
@@ -403,7 +403,7 @@ namespace AsReaderBox_Demo_Tool
             // 
             // InventorySet
             // 
-            this.InventorySet.Controls.Add(this.button8);
+            this.InventorySet.Controls.Add(this.btnGetAntenna);
             this.InventorySet.Controls.Add(this.ApplySet);
             this.InventorySet.Controls.Add(this.An3);
             this.InventorySet.Controls.Add(this.An2);
@@ -416,15 +416,15 @@ namespace AsReaderBox_Demo_Tool
             this.InventorySet.TabStop = false;
             this.InventorySet.Text = "ANT Set";
             // 
-            // button8
+            // btnGetAntenna
             // 
-            this.button8.Location = new System.Drawing.Point(362, 22);
-            this.button8.Name = "button8";
-            this.button8.Size = new System.Drawing.Size(80, 23);
-            this.button8.TabIndex = 21;
-            this.button8.Text = "Get";
-            this.button8.UseVisualStyleBackColor = true;
-            this.button8.Click += new System.EventHandler(this.button8_Click);
+            this.btnGetAntenna.Location = new System.Drawing.Point(362, 22);
+            this.btnGetAntenna.Name = "btnGetAntenna";
+            this.btnGetAntenna.Size = new System.Drawing.Size(80, 23);
+            this.btnGetAntenna.TabIndex = 21;
+            this.btnGetAntenna.Text = "Get";
+            this.btnGetAntenna.UseVisualStyleBackColor = true;
+            this.btnGetAntenna.Click += new System.EventHandler(this.btnGetAntenna_Click);
             // 
             // ApplySet
             // 
@@ -482,9 +482,9 @@ namespace AsReaderBox_Demo_Tool
             this.gbSetGet.Controls.Add(this.cmbSearch);
             this.gbSetGet.Controls.Add(this.cmbSessioin);
             this.gbSetGet.Controls.Add(this.label3);
-            this.gbSetGet.Controls.Add(this.button1);
+            this.gbSetGet.Controls.Add(this.btnGetFirmware);
             this.gbSetGet.Controls.Add(this.PoweText);
-            this.gbSetGet.Controls.Add(this.textBox6);
+            this.gbSetGet.Controls.Add(this.txtFirmware);
             this.gbSetGet.Controls.Add(this.SetPower);
             this.gbSetGet.Controls.Add(this.GetSearch);
             this.gbSetGet.Controls.Add(this.GetPower);
@@ -538,15 +538,15 @@ namespace AsReaderBox_Demo_Tool
             this.label3.TabIndex = 29;
             this.label3.Text = "(0~30)";
             // 
-            // button1
+            // btnGetFirmware
             // 
-            this.button1.Location = new System.Drawing.Point(279, 150);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(80, 23);
-            this.button1.TabIndex = 28;
-            this.button1.Text = "Get Firm";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click_3);
+            this.btnGetFirmware.Location = new System.Drawing.Point(279, 150);
+            this.btnGetFirmware.Name = "btnGetFirmware";
+            this.btnGetFirmware.Size = new System.Drawing.Size(80, 23);
+            this.btnGetFirmware.TabIndex = 28;
+            this.btnGetFirmware.Text = "Get Firm";
+            this.btnGetFirmware.UseVisualStyleBackColor = true;
+            this.btnGetFirmware.Click += new System.EventHandler(this.btnGetFirmware_Click);
             // 
             // PoweText
             // 
@@ -555,12 +555,12 @@ namespace AsReaderBox_Demo_Tool
             this.PoweText.Size = new System.Drawing.Size(150, 21);
             this.PoweText.TabIndex = 15;
             // 
-            // textBox6
+            // txtFirmware
             // 
-            this.textBox6.Location = new System.Drawing.Point(10, 152);
-            this.textBox6.Name = "textBox6";
-            this.textBox6.Size = new System.Drawing.Size(150, 21);
-            this.textBox6.TabIndex = 27;
+            this.txtFirmware.Location = new System.Drawing.Point(10, 152);
+            this.txtFirmware.Name = "txtFirmware";
+            this.txtFirmware.Size = new System.Drawing.Size(150, 21);
+            this.txtFirmware.TabIndex = 27;
             // 
             // SetPower
             // 
@@ -1572,7 +1572,7 @@ namespace AsReaderBox_Demo_Tool
         private System.Windows.Forms.CheckBox An2;
         private System.Windows.Forms.CheckBox An4;
         private System.Windows.Forms.CheckBox An1;
-        private System.Windows.Forms.Button button8;
+        private System.Windows.Forms.Button btnGetAntenna;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.GroupBox gbRegion;
         private System.Windows.Forms.RadioButton rbEuBand;
@@ -1596,9 +1596,9 @@ namespace AsReaderBox_Demo_Tool
         private System.Windows.Forms.TabControl tabControl2;
         private System.Windows.Forms.TextBox Devmes;
         private System.Windows.Forms.GroupBox gbSetGet;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnGetFirmware;
         public System.Windows.Forms.TextBox PoweText;
-        public System.Windows.Forms.TextBox textBox6;
+        public System.Windows.Forms.TextBox txtFirmware;
         private System.Windows.Forms.Button SetPower;
         private System.Windows.Forms.Button GetSearch;
         private System.Windows.Forms.Button GetPower;

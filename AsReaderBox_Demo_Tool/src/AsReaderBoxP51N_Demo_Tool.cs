@@ -513,7 +513,7 @@ namespace AsReaderBox_Demo_Tool
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void button8_Click(object sender, EventArgs e)
+        private void btnGetAntenna_Click(object sender, EventArgs e)
         {
 
             UInt32 nRst = 0;
@@ -652,14 +652,14 @@ namespace AsReaderBox_Demo_Tool
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void button1_Click_3(object sender, EventArgs e)
+        private void btnGetFirmware_Click(object sender, EventArgs e)
         {
             string version = "";
             UInt32 nRst = 0;
 
             nRst = Device.GetFirmwareVersion(ref version);
             // version starts empty and is shown whatever nRst reports.
-            textBox6.Text = version;
+            txtFirmware.Text = version;
         }
 
         /// <summary>
