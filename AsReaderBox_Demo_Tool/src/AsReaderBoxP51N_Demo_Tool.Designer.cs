@@ -116,7 +116,7 @@ namespace AsReaderBox_Demo_Tool
             this.txtSelectedTag = new System.Windows.Forms.TextBox();
             this.SelOffset = new System.Windows.Forms.TextBox();
             this.label15 = new System.Windows.Forms.Label();
-            this.Select = new System.Windows.Forms.Button();
+            this.btnSelectMask = new System.Windows.Forms.Button();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
             this.ReadPassward = new System.Windows.Forms.TextBox();
             this.label16 = new System.Windows.Forms.Label();
@@ -1032,7 +1032,7 @@ namespace AsReaderBox_Demo_Tool
             this.SelectTag.Controls.Add(this.txtSelectedTag);
             this.SelectTag.Controls.Add(this.SelOffset);
             this.SelectTag.Controls.Add(this.label15);
-            this.SelectTag.Controls.Add(this.Select);
+            this.SelectTag.Controls.Add(this.btnSelectMask);
             this.SelectTag.Location = new System.Drawing.Point(6, 41);
             this.SelectTag.Name = "SelectTag";
             this.SelectTag.Size = new System.Drawing.Size(448, 130);
@@ -1114,15 +1114,15 @@ namespace AsReaderBox_Demo_Tool
             this.label15.TabIndex = 33;
             this.label15.Text = "Start Address:";
             // 
-            // Select
+            // btnSelectMask
             // 
-            this.Select.Location = new System.Drawing.Point(366, 61);
-            this.Select.Name = "Select";
-            this.Select.Size = new System.Drawing.Size(75, 23);
-            this.Select.TabIndex = 6;
-            this.Select.Text = "Select";
-            this.Select.UseVisualStyleBackColor = true;
-            this.Select.Click += new System.EventHandler(this.Select_Click);
+            this.btnSelectMask.Location = new System.Drawing.Point(366, 61);
+            this.btnSelectMask.Name = "btnSelectMask";
+            this.btnSelectMask.Size = new System.Drawing.Size(75, 23);
+            this.btnSelectMask.TabIndex = 6;
+            this.btnSelectMask.Text = "Select";
+            this.btnSelectMask.UseVisualStyleBackColor = true;
+            this.btnSelectMask.Click += new System.EventHandler(this.btnSelectMask_Click);
             // 
             // groupBox4
             // 
@@ -1628,7 +1628,7 @@ namespace AsReaderBox_Demo_Tool
         private System.Windows.Forms.RadioButton SELUSER;
         private System.Windows.Forms.RadioButton SELTID;
         private System.Windows.Forms.RadioButton SELEPC;
-        private System.Windows.Forms.Button Select;
+        private System.Windows.Forms.Button btnSelectMask;
         private System.Windows.Forms.TextBox ReadPassward;
         private System.Windows.Forms.TextBox ReadLenth;
         private System.Windows.Forms.Label label12;

@@ -353,7 +353,7 @@ namespace AsReaderBox_Demo_Tool
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void Select_Click(object sender, EventArgs e)
+        private void btnSelectMask_Click(object sender, EventArgs e)
         {
             UInt32 uiResult = 0;
 
