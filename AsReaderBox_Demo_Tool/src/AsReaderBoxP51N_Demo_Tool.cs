@@ -883,7 +883,7 @@ namespace AsReaderBox_Demo_Tool
             Inventory_Timer.Enabled = false;//tag check flag
             StartInventory.Text = "Start";
             StartInventory.Enabled = true;
-            Thread stopInventoryThread = new Thread(TheadStopInventory);
+            Thread stopInventoryThread = new Thread(ThreadStopInventory);
             stopInventoryThread.Start();
         }
 
@@ -1061,9 +1061,9 @@ namespace AsReaderBox_Demo_Tool
         /// <summary>
         ///  Stop Inventory
         /// </summary>
-        private void TheadStopInventory()
+        private void ThreadStopInventory()
         {
-            // Thread variant of StopInventory, used by the tab change handler so the retry loop
+            // Thread variant of StopInventory, used by the tab change handler so the stop
             // runs off the UI thread. It touches no controls; the caller resets them first.
             // m_bInventory is volatile because this thread reads and writes it.
             if (m_bInventory)
