@@ -565,7 +565,7 @@ namespace AsReaderBox_Demo_Tool
         /// <param name="e"></param>
         private void GetMode_Click(object sender, EventArgs e)
         {
-            RfMode mode = 0;
+            RfMode mode = RfMode.MODE_0;
             UInt32 nRst = 0;
 
             nRst = Device.GetRfMode(ref mode);
@@ -637,7 +637,7 @@ namespace AsReaderBox_Demo_Tool
         /// <param name="e"></param>
         private void GetSearch_Click(object sender, EventArgs e)
         {
-            SearchMode search = 0;
+            SearchMode search = SearchMode.AUTO_SEARCH;
             UInt32 nRst = 0;
 
             nRst = Device.GetSearchMode(ref search);
